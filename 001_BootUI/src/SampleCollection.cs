@@ -9,11 +9,13 @@ namespace Boot.UI
         Top,
         Bottom,
         Left,
+        NoWrap,
         Right
     }
     public enum TabDrawMode
     {
         Normal,
+        DropDown,
         Gradient
     }
     /// <summary>

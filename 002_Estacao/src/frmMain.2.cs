@@ -614,7 +614,7 @@ namespace Estacao
 
         private void btnFechaCbot_OnPopup(object sender)
         {
-            frmFechamentoCbot fech = new frmFechamentoCbot();
+            frmFechamentoChicago fech = new frmFechamentoChicago();
             fech.Location = ((RibbonButton) sender).PointToScreen(new System.Drawing.Point(0, ((RibbonButton) sender).Height));
             fech.setPai(this);
             fech.Show();

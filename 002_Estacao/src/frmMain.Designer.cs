@@ -2,7 +2,7 @@
 
 namespace Estacao
 {
-    partial class frmMain  : Ascend.Windows.Forms.GradientForm
+    partial class frmMain  : GradientForm
     {
          private void InitializeComponent()
         {

@@ -6,7 +6,7 @@ using Estacao.wsSeguranca;
 namespace Estacao
 {
 
-	public partial class frmMain : Ascend.Windows.Forms.GradientForm
+	public partial class frmMain : GradientForm
 	{
 		public frmMain.DelegateAlerta delegatealerta;
 
@@ -406,7 +406,7 @@ namespace Estacao
 				// MinDate and MaxDate or the picker throws.
 				this.dtFinal.MinDate = System.DateTime.Parse("01/01/2000");
 				this.dtFinal.MaxDate = System.DateTime.Now;
-				this.dtFinal.Value = System.DateTime.Now;
+				this.dtFinal.Value = this.dtFinal.MaxDate;
 				// This gives a seven-day window that includes both ends. For example, a final date
 				// on the 10th gives a start date on the 4th.
 				this.dtInicial.Value = this.dtFinal.Value.AddDays(-6);

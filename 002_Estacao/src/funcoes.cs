@@ -19,7 +19,7 @@ namespace Estacao
             {
                 // If the cache folder is missing, GetFiles throws and false is returned. A failure
                 // partway leaves the earlier files deleted.
-                string[] arquivos = Directory.GetFiles(dir, "*.*");
+                string[] arquivos = Directory.GetFiles(dir.Replace('\\', '/'), "*.*");
                 foreach (string arq in arquivos)
                 {
                     FileInfo fi = new FileInfo(arq);
@@ -42,7 +42,7 @@ namespace Estacao
             try
             {
                 // Only the .html files are removed; the cached XML lists stay.
-                string[] arquivos = Directory.GetFiles(dir, "*.html");
+                string[] arquivos = Directory.GetFiles(dir.Replace('\\', '/'), "*.html");
                 foreach (string arq in arquivos)
                 {
                     FileInfo fi = new FileInfo(arq);
@@ -93,7 +93,13 @@ namespace Estacao
                string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + arq;
                       dir = dir.Substring(6,dir.ToString().Length-6);
             DataSet ds = new DataSet();
-            // ReadXml throws if commodity.xml is missing. Nothing here catches it.
+            if (!System.IO.File.Exists(dir))
+            {
+                // The schema keeps temUf a boolean, so it reads back as "True".
+                Estacao.wsCommodityv3.Commodity3 ws = new Estacao.wsCommodityv3.Commodity3();
+                ws.listarCommodities().WriteXml(dir, XmlWriteMode.WriteSchema);
+                ws.Dispose();
+            }
             ds.ReadXml(dir);
             DataTable dtCommodity = ds.Tables[0];
             return dtCommodity;

@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Reflection;
 using System.Security;
 using System.Windows.Forms;
-namespace zenviNor.Framework.UIControls.Forms
+namespace Estacao
 {
 	public class GradientForm : Form
 	{

@@ -1,0 +1,245 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Estacao.wsClima;
+using ZedGraph;
+
+namespace Estacao
+{
+    /// <summary>
+    /// Gráficos do histórico de temperatura e de chuva de uma cidade num período.
+    /// </summary>
+    public class frmClimaHistorico : GradientForm
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Panel painelFiltro;
+        private System.Windows.Forms.Label lblPeriodo;
+        private System.Windows.Forms.Label lblA;
+        private System.Windows.Forms.DateTimePicker dtInicial;
+        private System.Windows.Forms.DateTimePicker dtFinal;
+        private System.Windows.Forms.Button btnVer;
+        private System.Windows.Forms.Label lblTitulo;
+        private ZedGraphControl grafTemperatura;
+        private ZedGraphControl grafChuva;
+        private frmMain pai;
+        private Boot.UI.SimpleTabPage tp = new Boot.UI.SimpleTabPage();
+        /// <summary>
+        /// "código da cidade-UF".
+        /// </summary>
+        public string cidade;
+
+        public frmClimaHistorico()
+        {
+            InitializeComponent();
+            dtFinal.Value = DateTime.Today;
+            dtInicial.Value = DateTime.Today.AddDays(-30);
+        }
+
+        private void frmClimaHistorico_Load(object sender, EventArgs e)
+        {
+            pai = (frmMain)this.ParentForm;
+            tp.BackColor = Color.FromArgb(213, 226, 242);
+            tp.Name = "frmClimaHistorico";
+            tp.Text = this.Text;
+            pai.adicionarTarefa(tp);
+            Exibir();
+        }
+
+        private void frmClimaHistorico_Activated(object sender, EventArgs e)
+        {
+            pai.ativarTarefa(tp);
+        }
+
+        private void frmClimaHistorico_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            pai.removerTarefa(tp);
+        }
+
+        private void btnVer_Click(object sender, EventArgs e)
+        {
+            Exibir();
+        }
+
+        /// <summary>
+        /// Lê o histórico de cidade no período escolhido e redesenha os dois gráficos.
+        /// </summary>
+        public void Exibir()
+        {
+            Cursor = Cursors.WaitCursor;
+            try
+            {
+                Clima ws = new Clima();
+                DataSet ds = ws.historico(cidade, dtInicial.Value.Date, dtFinal.Value.Date);
+                ws.Dispose();
+                DataRow c = ds.Tables["cidade"].Rows[0];
+                this.Text = "Histórico do clima - " + c["nome"] + " (" + c["uf"] + ")";
+
+                PointPairList minima = new PointPairList();
+                PointPairList maxima = new PointPairList();
+                PointPairList chuva = new PointPairList();
+                decimal total = 0;
+                foreach (DataRow d in ds.Tables["historico"].Rows)
+                {
+                    double x = new XDate((DateTime)d["data"]);
+                    minima.Add(x, (double)(decimal)d["tempMinima"]);
+                    maxima.Add(x, (double)(decimal)d["tempMaxima"]);
+                    chuva.Add(x, (double)(decimal)d["chuva"]);
+                    total += (decimal)d["chuva"];
+                }
+
+                GraphPane temp = preparar(grafTemperatura, "Temperatura (°C)");
+                temp.AddCurve("Máxima", maxima, Color.Red, SymbolType.Circle);
+                temp.AddCurve("Mínima", minima, Color.Blue, SymbolType.Circle);
+                GraphPane prec = preparar(grafChuva, "Chuva (mm) - total no período: " + total.ToString("0.0") + " mm");
+                prec.AddBar("Chuva", chuva, Color.SteelBlue);
+                grafTemperatura.AxisChange();
+                grafChuva.AxisChange();
+                pai.lblStatus.Text = "Concluído.";
+            }
+            catch (Exception)
+            {
+                pai.lblStatus.Text = "Não foi possível ler o histórico do clima.";
+            }
+            grafTemperatura.Invalidate();
+            grafChuva.Invalidate();
+            lblTitulo.Text = this.Text;
+            tp.Text = this.Text;
+            Cursor = Cursors.Default;
+        }
+
+        private GraphPane preparar(ZedGraphControl grafico, string titulo)
+        {
+            GraphPane pane = grafico.GraphPane;
+            pane.CurveList.Clear();
+            pane.Title.Text = titulo;
+            pane.XAxis.Title.Text = "";
+            pane.YAxis.Title.Text = "";
+            pane.XAxis.Type = AxisType.Date;
+            pane.XAxis.Scale.Format = "dd/MM";
+            pane.Fill = new Fill(Color.White, Color.FromArgb(213, 226, 242), 90F);
+            return pane;
+        }
+
+        private void InitializeComponent()
+        {
+            this.painelFiltro = new System.Windows.Forms.Panel();
+            this.lblPeriodo = new System.Windows.Forms.Label();
+            this.dtInicial = new System.Windows.Forms.DateTimePicker();
+            this.lblA = new System.Windows.Forms.Label();
+            this.dtFinal = new System.Windows.Forms.DateTimePicker();
+            this.btnVer = new System.Windows.Forms.Button();
+            this.lblTitulo = new System.Windows.Forms.Label();
+            this.grafTemperatura = new ZedGraph.ZedGraphControl();
+            this.grafChuva = new ZedGraph.ZedGraphControl();
+            this.painelFiltro.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // painelFiltro
+            // 
+            this.painelFiltro.BackColor = System.Drawing.Color.Transparent;
+            this.painelFiltro.Controls.Add(this.lblPeriodo);
+            this.painelFiltro.Controls.Add(this.dtInicial);
+            this.painelFiltro.Controls.Add(this.lblA);
+            this.painelFiltro.Controls.Add(this.dtFinal);
+            this.painelFiltro.Controls.Add(this.btnVer);
+            this.painelFiltro.Dock = System.Windows.Forms.DockStyle.Top;
+            this.painelFiltro.Name = "painelFiltro";
+            this.painelFiltro.Size = new System.Drawing.Size(720, 32);
+            this.painelFiltro.TabIndex = 0;
+            // 
+            // lblPeriodo
+            // 
+            this.lblPeriodo.AutoSize = true;
+            this.lblPeriodo.Location = new System.Drawing.Point(8, 9);
+            this.lblPeriodo.Name = "lblPeriodo";
+            this.lblPeriodo.Text = "Período:";
+            // 
+            // dtInicial
+            // 
+            this.dtInicial.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtInicial.Location = new System.Drawing.Point(62, 5);
+            this.dtInicial.Name = "dtInicial";
+            this.dtInicial.Size = new System.Drawing.Size(100, 20);
+            this.dtInicial.TabIndex = 1;
+            // 
+            // lblA
+            // 
+            this.lblA.AutoSize = true;
+            this.lblA.Location = new System.Drawing.Point(168, 9);
+            this.lblA.Name = "lblA";
+            this.lblA.Text = "a";
+            // 
+            // dtFinal
+            // 
+            this.dtFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtFinal.Location = new System.Drawing.Point(184, 5);
+            this.dtFinal.Name = "dtFinal";
+            this.dtFinal.Size = new System.Drawing.Size(100, 20);
+            this.dtFinal.TabIndex = 2;
+            // 
+            // btnVer
+            // 
+            this.btnVer.Location = new System.Drawing.Point(292, 4);
+            this.btnVer.Name = "btnVer";
+            this.btnVer.Size = new System.Drawing.Size(50, 22);
+            this.btnVer.TabIndex = 3;
+            this.btnVer.Text = "Ver";
+            this.btnVer.Click += new System.EventHandler(this.btnVer_Click);
+            // 
+            // lblTitulo
+            // 
+            this.lblTitulo.BackColor = System.Drawing.Color.White;
+            this.lblTitulo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitulo.Name = "lblTitulo";
+            this.lblTitulo.Size = new System.Drawing.Size(720, 24);
+            this.lblTitulo.TabIndex = 4;
+            this.lblTitulo.Text = "Histórico do clima";
+            // 
+            // grafTemperatura
+            // 
+            this.grafTemperatura.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grafTemperatura.Name = "grafTemperatura";
+            this.grafTemperatura.TabIndex = 5;
+            // 
+            // grafChuva
+            // 
+            this.grafChuva.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.grafChuva.Name = "grafChuva";
+            this.grafChuva.Size = new System.Drawing.Size(720, 200);
+            this.grafChuva.TabIndex = 6;
+            // 
+            // frmClimaHistorico
+            // 
+            this.Angle = 90;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(180, 205, 235);
+            this.BackColor1 = System.Drawing.Color.FromArgb(161, 193, 232);
+            this.BackColor2 = System.Drawing.Color.FromArgb(102, 144, 234);
+            this.ClientSize = new System.Drawing.Size(720, 480);
+            this.Controls.Add(this.grafTemperatura);
+            this.Controls.Add(this.grafChuva);
+            this.Controls.Add(this.lblTitulo);
+            this.Controls.Add(this.painelFiltro);
+            this.Name = "frmClimaHistorico";
+            this.Text = "Histórico do clima";
+            this.Load += new System.EventHandler(this.frmClimaHistorico_Load);
+            this.Activated += new System.EventHandler(this.frmClimaHistorico_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmClimaHistorico_FormClosing);
+            this.painelFiltro.ResumeLayout(false);
+            this.painelFiltro.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Estacao
+{
+    /// <summary>
+    /// Menu suspenso: Fechamento da Bolsa de Londres (Liffe).
+    /// </summary>
+    public class frmFechamentoLondres : frmMenuBolsa
+    {
+        public frmFechamentoLondres()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Name = "frmFechamentoLondres";
+            this.Text = "Fechamento da Bolsa de Londres (Liffe)";
+            this.fechamento = true;
+            this.adicionarItem("Açúcar Refinado", 10);
+            this.adicionarItem("Café Robusta", 14);
+        }
+    }
+}

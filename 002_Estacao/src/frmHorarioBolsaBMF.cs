@@ -1,0 +1,20 @@
+namespace Estacao
+{
+    /// <summary>
+    /// Horários de negociação da Bolsa de Mercadorias e Futuros.
+    /// </summary>
+    public class frmHorarioBolsaBMF : frmHorarioBolsa
+    {
+        public frmHorarioBolsaBMF()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.bolsa = "BMF";
+            this.Name = "frmHorarioBolsaBMF";
+            this.Text = "Horários - Bolsa de Mercadorias e Futuros (BM&F)";
+        }
+    }
+}

@@ -1,0 +1,399 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Estacao.wsCommodityv3;
+
+namespace Estacao
+{
+    /// <summary>
+    /// Trava de mercado: as travas de preço (commodity, UF, mínimo e máximo) que o usuário agenda. gravar
+    /// as guarda em trava.xml, ao lado do programa; temMudanca diz se a cotação de hoje saiu de alguma
+    /// das travas gravadas.
+    /// </summary>
+    public class frmMonitor : GradientForm
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label lblTitulo;
+        private System.Windows.Forms.Panel painel;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.ComboBox lstCommodity;
+        private System.Windows.Forms.ComboBox lstUf;
+        private System.Windows.Forms.NumericUpDown txtMinimo;
+        private System.Windows.Forms.NumericUpDown txtMaximo;
+        private System.Windows.Forms.Button btnIncluir;
+        private SourceGrid.Grid grade;
+        private frmMain pai;
+        private Boot.UI.SimpleTabPage tp = new Boot.UI.SimpleTabPage();
+        private DataTable travas = novaTabela();
+        private DataTable commodities;
+
+        public frmMonitor()
+        {
+            InitializeComponent();
+        }
+
+        private void frmMonitor_Load(object sender, EventArgs e)
+        {
+            pai = (frmMain)this.MdiParent;
+            tp.BackColor = Color.FromArgb(213, 226, 242);
+            tp.Name = "frmMonitor";
+            tp.Text = this.Text;
+            pai.adicionarTarefa(tp);
+            pai.btnMonitorGravar.Enabled = pai.btnMonitorDesfazer.Enabled = pai.btnMonitorLimpar.Enabled = true;
+            try
+            {
+                Commodity3 ws = new Commodity3();
+                commodities = ws.listarCommodities().Tables[0];
+                ws.Dispose();
+                foreach (DataRow r in commodities.Rows)
+                    lstCommodity.Items.Add(r["nome"].ToString());
+                lstCommodity.SelectedIndex = 0;
+            }
+            catch (Exception)
+            {
+                pai.lblStatus.Text = "Não foi possível ler a lista de commodities.";
+            }
+            desfazer();
+        }
+
+        private void frmMonitor_Activated(object sender, EventArgs e)
+        {
+            pai.ativarTarefa(tp);
+        }
+
+        private void frmMonitor_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            pai.removerTarefa(tp);
+            pai.btnMonitorGravar.Enabled = pai.btnMonitorDesfazer.Enabled = pai.btnMonitorLimpar.Enabled = false;
+        }
+
+        private static DataTable novaTabela()
+        {
+            DataTable dt = new DataTable("trava");
+            dt.Columns.Add("commodity", typeof(string));
+            dt.Columns.Add("uf", typeof(string));
+            dt.Columns.Add("minimo", typeof(decimal));
+            dt.Columns.Add("maximo", typeof(decimal));
+            return dt;
+        }
+
+        private static string arquivo()
+        {
+            string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\trava.xml";
+            return dir.Substring(6, dir.Length - 6);
+        }
+
+        private static DataTable lerTravas()
+        {
+            DataTable dt = novaTabela();
+            try
+            {
+                dt.ReadXml(arquivo());
+            }
+            catch (System.IO.IOException)
+            {
+                // Nenhuma trava gravada ainda.
+            }
+            return dt;
+        }
+
+        private static decimal cotacaoHoje(Commodity3 ws, string nome, string uf)
+        {
+            cliCommodity com = new cliCommodity();
+            com.nome = nome;
+            com.uf = uf;
+            return ws.getCotacaoHoje(com);
+        }
+
+        /// <summary>
+        /// -1 abaixo do mínimo, 1 acima do máximo, 0 dentro da trava ou sem cotação.
+        /// </summary>
+        private static int situacao(decimal valor, decimal minimo, decimal maximo)
+        {
+            if (valor <= 0) return 0;
+            return valor < minimo ? -1 : valor > maximo ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Roda fora da thread da interface: lê só o arquivo e o serviço, nunca os controles.
+        /// </summary>
+        public bool temMudanca()
+        {
+            bool mudou = false;
+            try
+            {
+                Commodity3 ws = new Commodity3();
+                foreach (DataRow r in lerTravas().Rows)
+                    if (situacao(cotacaoHoje(ws, r["commodity"].ToString(), r["uf"].ToString()), (decimal)r["minimo"], (decimal)r["maximo"]) != 0)
+                        mudou = true;
+                ws.Dispose();
+            }
+            catch (Exception ex)
+            {
+                Historico.gravaLog("Trava de mercado \n" + ex.Message);
+            }
+            return mudou;
+        }
+
+        public void gravar()
+        {
+            travas.WriteXml(arquivo(), XmlWriteMode.WriteSchema);
+            pai.lblStatus.Text = "Trava de mercado gravada.";
+        }
+
+        public void desfazer()
+        {
+            travas = lerTravas();
+            mostrar();
+        }
+
+        public void limpar()
+        {
+            travas.Rows.Clear();
+            mostrar();
+        }
+
+        private void lstCommodity_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            lstUf.Items.Clear();
+            string ufs = commodities.Rows[lstCommodity.SelectedIndex]["uf"].ToString();
+            if (ufs != "") lstUf.Items.AddRange(ufs.Split(';'));
+            lstUf.Enabled = lstUf.Items.Count > 0;
+            if (lstUf.Enabled) lstUf.SelectedIndex = 0;
+        }
+
+        private void btnIncluir_Click(object sender, EventArgs e)
+        {
+            travas.Rows.Add(lstCommodity.Text, lstUf.Enabled ? lstUf.Text : "", txtMinimo.Value, txtMaximo.Value);
+            mostrar();
+        }
+
+        private void remover_Click(object sender, EventArgs e)
+        {
+            travas.Rows.RemoveAt(((SourceGrid.CellContext)sender).Position.Row - 1);
+            mostrar();
+        }
+
+        /// <summary>
+        /// Uma linha por trava, com a cotação de hoje: vermelha abaixo do mínimo, verde acima do máximo.
+        /// </summary>
+        private void mostrar()
+        {
+            grade.Redim(travas.Rows.Count + 1, 8);
+            grade[0, 0] = Planilha.celulaCabecalho("");
+            grade[0, 1] = Planilha.celulaCabecalho("Commodity");
+            grade[0, 2] = Planilha.celulaCabecalho("UF");
+            grade[0, 3] = Planilha.celulaCabecalho("Mínimo");
+            grade[0, 4] = Planilha.celulaCabecalho("Máximo");
+            grade[0, 5] = Planilha.celulaCabecalho("Hoje");
+            grade[0, 6] = Planilha.celulaCabecalho("Situação");
+            grade[0, 7] = Planilha.celulaCabecalho("");
+            grade.Columns[0].Width = 32;
+            grade.Columns[1].Width = 180;
+            grade.Columns[2].Width = 40;
+            for (int j = 3; j < 7; j++) grade.Columns[j].Width = 90;
+            grade.Columns[7].Width = 60;
+
+            SourceGrid.Cells.Controllers.CustomEvents clique = new SourceGrid.Cells.Controllers.CustomEvents();
+            clique.MouseUp += remover_Click;
+            Commodity3 ws = new Commodity3();
+            for (int i = 0; i < travas.Rows.Count; i++)
+            {
+                DataRow r = travas.Rows[i];
+                decimal minimo = (decimal)r["minimo"], maximo = (decimal)r["maximo"];
+                decimal hoje = 0;
+                try
+                {
+                    hoje = cotacaoHoje(ws, r["commodity"].ToString(), r["uf"].ToString());
+                }
+                catch (Exception)
+                {
+                    pai.lblStatus.Text = "Não foi possível ler as cotações.";
+                }
+                int estado = situacao(hoje, minimo, maximo);
+                grade[i + 1, 0] = Planilha.celulaCabecalho((i + 1).ToString());
+                grade[i + 1, 1] = new SourceGrid.Cells.Cell(r["commodity"].ToString());
+                grade[i + 1, 2] = new SourceGrid.Cells.Cell(r["uf"].ToString());
+                grade[i + 1, 3] = new SourceGrid.Cells.Cell(minimo.ToString("#,##0.00"));
+                grade[i + 1, 4] = new SourceGrid.Cells.Cell(maximo.ToString("#,##0.00"));
+                grade[i + 1, 5] = new SourceGrid.Cells.Cell(hoje > 0 ? hoje.ToString("#,##0.00") : "");
+                grade[i + 1, 6] = new SourceGrid.Cells.Cell(estado < 0 ? "Abaixo do mínimo" : estado > 0 ? "Acima do máximo" : "Dentro da trava");
+                grade[i + 1, 7] = new SourceGrid.Cells.Cell("Remover");
+                grade[i + 1, 7].AddController(clique);
+                for (int j = 1; j < 8; j++) grade[i + 1, j].View = j == 1 ? Celulas.destaque() : Celulas.modelo(j < 5 || j == 7 ? 0 : estado);
+            }
+            ws.Dispose();
+            grade.Refresh();
+        }
+
+        private void InitializeComponent()
+        {
+            this.lblTitulo = new System.Windows.Forms.Label();
+            this.painel = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.lstCommodity = new System.Windows.Forms.ComboBox();
+            this.lstUf = new System.Windows.Forms.ComboBox();
+            this.txtMinimo = new System.Windows.Forms.NumericUpDown();
+            this.txtMaximo = new System.Windows.Forms.NumericUpDown();
+            this.btnIncluir = new System.Windows.Forms.Button();
+            this.grade = new SourceGrid.Grid();
+            this.painel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMinimo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMaximo)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lblTitulo
+            // 
+            this.lblTitulo.BackColor = System.Drawing.Color.White;
+            this.lblTitulo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitulo.Name = "lblTitulo";
+            this.lblTitulo.Size = new System.Drawing.Size(640, 24);
+            this.lblTitulo.TabIndex = 0;
+            this.lblTitulo.Text = "Trava de Mercado: avisa quando a cotação de hoje sai da faixa agendada";
+            // 
+            // painel
+            // 
+            this.painel.BackColor = System.Drawing.Color.Transparent;
+            this.painel.Controls.Add(this.label1);
+            this.painel.Controls.Add(this.lstCommodity);
+            this.painel.Controls.Add(this.label2);
+            this.painel.Controls.Add(this.lstUf);
+            this.painel.Controls.Add(this.label3);
+            this.painel.Controls.Add(this.txtMinimo);
+            this.painel.Controls.Add(this.label4);
+            this.painel.Controls.Add(this.txtMaximo);
+            this.painel.Controls.Add(this.btnIncluir);
+            this.painel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.painel.Name = "painel";
+            this.painel.Size = new System.Drawing.Size(640, 48);
+            this.painel.TabIndex = 1;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.ForeColor = System.Drawing.Color.Navy;
+            this.label1.Location = new System.Drawing.Point(8, 4);
+            this.label1.Name = "label1";
+            this.label1.Text = "Commodity:";
+            // 
+            // lstCommodity
+            // 
+            this.lstCommodity.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.lstCommodity.Location = new System.Drawing.Point(8, 20);
+            this.lstCommodity.Name = "lstCommodity";
+            this.lstCommodity.Size = new System.Drawing.Size(180, 21);
+            this.lstCommodity.TabIndex = 0;
+            this.lstCommodity.SelectedIndexChanged += new System.EventHandler(this.lstCommodity_SelectedIndexChanged);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.ForeColor = System.Drawing.Color.Navy;
+            this.label2.Location = new System.Drawing.Point(196, 4);
+            this.label2.Name = "label2";
+            this.label2.Text = "UF:";
+            // 
+            // lstUf
+            // 
+            this.lstUf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.lstUf.Location = new System.Drawing.Point(196, 20);
+            this.lstUf.Name = "lstUf";
+            this.lstUf.Size = new System.Drawing.Size(56, 21);
+            this.lstUf.TabIndex = 1;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.ForeColor = System.Drawing.Color.Navy;
+            this.label3.Location = new System.Drawing.Point(260, 4);
+            this.label3.Name = "label3";
+            this.label3.Text = "Mínimo:";
+            // 
+            // txtMinimo
+            // 
+            this.txtMinimo.DecimalPlaces = 2;
+            this.txtMinimo.Location = new System.Drawing.Point(260, 20);
+            this.txtMinimo.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            this.txtMinimo.Name = "txtMinimo";
+            this.txtMinimo.Size = new System.Drawing.Size(90, 20);
+            this.txtMinimo.TabIndex = 2;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.ForeColor = System.Drawing.Color.Navy;
+            this.label4.Location = new System.Drawing.Point(358, 4);
+            this.label4.Name = "label4";
+            this.label4.Text = "Máximo:";
+            // 
+            // txtMaximo
+            // 
+            this.txtMaximo.DecimalPlaces = 2;
+            this.txtMaximo.Location = new System.Drawing.Point(358, 20);
+            this.txtMaximo.Maximum = new decimal(new int[] { 1000000, 0, 0, 0 });
+            this.txtMaximo.Name = "txtMaximo";
+            this.txtMaximo.Size = new System.Drawing.Size(90, 20);
+            this.txtMaximo.TabIndex = 3;
+            // 
+            // btnIncluir
+            // 
+            this.btnIncluir.Location = new System.Drawing.Point(456, 18);
+            this.btnIncluir.Name = "btnIncluir";
+            this.btnIncluir.Size = new System.Drawing.Size(75, 23);
+            this.btnIncluir.TabIndex = 4;
+            this.btnIncluir.Text = "Incluir";
+            this.btnIncluir.Click += new System.EventHandler(this.btnIncluir_Click);
+            // 
+            // grade
+            // 
+            this.grade.BackColor = System.Drawing.Color.Transparent;
+            this.grade.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grade.Name = "grade";
+            this.grade.OptimizeMode = SourceGrid.CellOptimizeMode.ForRows;
+            this.grade.SelectionMode = SourceGrid.GridSelectionMode.Row;
+            this.grade.TabIndex = 2;
+            this.grade.TabStop = true;
+            this.grade.ToolTipText = "";
+            // 
+            // frmMonitor
+            // 
+            this.Angle = 90;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(180, 205, 235);
+            this.BackColor1 = System.Drawing.Color.FromArgb(161, 193, 232);
+            this.BackColor2 = System.Drawing.Color.FromArgb(102, 144, 234);
+            this.ClientSize = new System.Drawing.Size(640, 320);
+            this.Controls.Add(this.grade);
+            this.Controls.Add(this.painel);
+            this.Controls.Add(this.lblTitulo);
+            this.Name = "frmMonitor";
+            this.Text = "Trava de Mercado";
+            this.Load += new System.EventHandler(this.frmMonitor_Load);
+            this.Activated += new System.EventHandler(this.frmMonitor_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMonitor_FormClosing);
+            this.painel.ResumeLayout(false);
+            this.painel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMinimo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMaximo)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
