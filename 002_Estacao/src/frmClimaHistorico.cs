@@ -20,6 +20,7 @@ namespace Estacao
         private System.Windows.Forms.DateTimePicker dtFinal;
         private System.Windows.Forms.Button btnVer;
         private System.Windows.Forms.Label lblTitulo;
+        private System.Windows.Forms.SplitContainer divisao;
         private ZedGraphControl grafTemperatura;
         private ZedGraphControl grafChuva;
         private frmMain pai;
@@ -117,6 +118,12 @@ namespace Estacao
             pane.YAxis.Title.Text = "";
             pane.XAxis.Type = AxisType.Date;
             pane.XAxis.Scale.Format = "dd/MM";
+            pane.IsFontsScaled = false;
+            pane.Title.FontSpec.Size = 9;
+            pane.XAxis.Scale.FontSpec.Size = 7;
+            pane.YAxis.Scale.FontSpec.Size = 7;
+            pane.Legend.FontSpec.Size = 7;
+            pane.Legend.Position = LegendPos.InsideTopRight;
             pane.Fill = new Fill(Color.White, Color.FromArgb(213, 226, 242), 90F);
             return pane;
         }
@@ -130,9 +137,13 @@ namespace Estacao
             this.dtFinal = new System.Windows.Forms.DateTimePicker();
             this.btnVer = new System.Windows.Forms.Button();
             this.lblTitulo = new System.Windows.Forms.Label();
+            this.divisao = new System.Windows.Forms.SplitContainer();
             this.grafTemperatura = new ZedGraph.ZedGraphControl();
             this.grafChuva = new ZedGraph.ZedGraphControl();
             this.painelFiltro.SuspendLayout();
+            this.divisao.Panel1.SuspendLayout();
+            this.divisao.Panel2.SuspendLayout();
+            this.divisao.SuspendLayout();
             this.SuspendLayout();
             // 
             // painelFiltro
@@ -197,18 +208,28 @@ namespace Estacao
             this.lblTitulo.TabIndex = 4;
             this.lblTitulo.Text = "Histórico do clima";
             // 
+            // divisao
+            // 
+            this.divisao.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.divisao.Name = "divisao";
+            this.divisao.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.divisao.Panel1.Controls.Add(this.grafTemperatura);
+            this.divisao.Panel2.Controls.Add(this.grafChuva);
+            this.divisao.Size = new System.Drawing.Size(720, 424);
+            this.divisao.SplitterDistance = 212;
+            this.divisao.TabIndex = 5;
+            // 
             // grafTemperatura
             // 
             this.grafTemperatura.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grafTemperatura.Name = "grafTemperatura";
-            this.grafTemperatura.TabIndex = 5;
+            this.grafTemperatura.TabIndex = 0;
             // 
             // grafChuva
             // 
-            this.grafChuva.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.grafChuva.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grafChuva.Name = "grafChuva";
-            this.grafChuva.Size = new System.Drawing.Size(720, 200);
-            this.grafChuva.TabIndex = 6;
+            this.grafChuva.TabIndex = 0;
             // 
             // frmClimaHistorico
             // 
@@ -219,8 +240,7 @@ namespace Estacao
             this.BackColor1 = System.Drawing.Color.FromArgb(161, 193, 232);
             this.BackColor2 = System.Drawing.Color.FromArgb(102, 144, 234);
             this.ClientSize = new System.Drawing.Size(720, 480);
-            this.Controls.Add(this.grafTemperatura);
-            this.Controls.Add(this.grafChuva);
+            this.Controls.Add(this.divisao);
             this.Controls.Add(this.lblTitulo);
             this.Controls.Add(this.painelFiltro);
             this.Name = "frmClimaHistorico";
@@ -230,6 +250,9 @@ namespace Estacao
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmClimaHistorico_FormClosing);
             this.painelFiltro.ResumeLayout(false);
             this.painelFiltro.PerformLayout();
+            this.divisao.Panel1.ResumeLayout(false);
+            this.divisao.Panel2.ResumeLayout(false);
+            this.divisao.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 

@@ -81,9 +81,8 @@ namespace Estacao
                 DataRow r = dt.Rows[i];
                 if (i == 0 || r["grupo"].ToString() != dt.Rows[i - 1]["grupo"].ToString())
                 {
-                    grade[linha, 0] = new SourceGrid.Cells.Cell(r["grupo"].ToString());
+                    grade[linha, 0] = Planilha.celulaCabecalho(r["grupo"].ToString());
                     grade[linha, 0].ColumnSpan = 6;
-                    grade[linha, 0].View = Celulas.destaque();
                     linha++;
                 }
                 decimal variacao = (decimal)r["variacao"];
@@ -93,7 +92,8 @@ namespace Estacao
                 grade[linha, 3] = new SourceGrid.Cells.Cell(((decimal)r["valor"]).ToString("#,##0.00"));
                 grade[linha, 4] = new SourceGrid.Cells.Cell(((decimal)r["anterior"]).ToString("#,##0.00"));
                 grade[linha, 5] = new SourceGrid.Cells.Cell(variacao.ToString("0.00") + "%");
-                for (int j = 0; j < 5; j++) grade[linha, j].View = Celulas.modelo(0);
+                grade[linha, 0].View = Celulas.destaque();
+                for (int j = 1; j < 5; j++) grade[linha, j].View = Celulas.modelo(0);
                 grade[linha, 5].View = Celulas.modelo(Math.Sign(variacao));
                 linha++;
             }
@@ -114,7 +114,7 @@ namespace Estacao
             this.lblTitulo.Name = "lblTitulo";
             this.lblTitulo.Size = new System.Drawing.Size(640, 40);
             this.lblTitulo.TabIndex = 0;
-            this.lblTitulo.Text = "Mercado Atacadista";
+            this.lblTitulo.Text = "Cotações do Mercado Atacadista de bovinos, suínos e aves";
             // 
             // grade
             // 

@@ -370,7 +370,8 @@ namespace Estacao
             {
             }
             
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void btnIndices_Click(object sender, EventArgs e)

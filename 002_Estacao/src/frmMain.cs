@@ -570,8 +570,8 @@ namespace Estacao
 				lblStatus.Text = "Pronto.";
 
 			}
-			catch (Exception)
-			{
+			catch (Exception exDbg7)
+			{ System.IO.File.WriteAllText("/tmp/ex7.txt", exDbg7.ToString());
 			}
 			this.Refresh();
 		}

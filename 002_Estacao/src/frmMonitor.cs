@@ -195,7 +195,8 @@ namespace Estacao
             grade.Columns[0].Width = 32;
             grade.Columns[1].Width = 180;
             grade.Columns[2].Width = 40;
-            for (int j = 3; j < 7; j++) grade.Columns[j].Width = 90;
+            for (int j = 3; j < 6; j++) grade.Columns[j].Width = 90;
+            grade.Columns[6].Width = 120;
             grade.Columns[7].Width = 60;
 
             SourceGrid.Cells.Controllers.CustomEvents clique = new SourceGrid.Cells.Controllers.CustomEvents();

@@ -147,6 +147,7 @@ namespace Estacao
                     // the service.
                     ds.WriteXml(dir);
                     wsClima.Dispose();
+                    ds = new DataSet();
                 }
                 ds.ReadXml(dir);
                 dtCidades =ds.Tables[0];
