@@ -570,8 +570,8 @@ namespace Estacao
 				lblStatus.Text = "Pronto.";
 
 			}
-			catch (Exception exDbg7)
-			{ System.IO.File.WriteAllText("/tmp/ex7.txt", exDbg7.ToString());
+			catch (Exception)
+			{
 			}
 			this.Refresh();
 		}

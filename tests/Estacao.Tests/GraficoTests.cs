@@ -171,7 +171,6 @@ namespace Estacao.Tests
                 var f = new frmGraficoPlus { planilha = p, MdiParent = main };
                 f.Show();
                 Application.DoEvents();
-                Assert.True(false, ("DBG mdi=" + main.IsMdiContainer + " n=" + main.MdiChildren.Length + " vis=" + f.Visible + " txt=" + f.Text + " active=" + main.ActiveMdiChild + " g=" + main.grupoGrafico.Enabled + " p=" + main.grupoGrafico.Parent + " b=" + main.btnGraficoPainelGrafico.Enabled+ " lbl=" + Campo<Label>(f, "lblErro").Text));
                 Assert.True(main.grupoGrafico.Enabled && main.btnGraficoPainelGrafico.Enabled && main.btnGraficoPainelPlanilha.Enabled);
 
                 Chart g = Campo<Chart>(f, "grafico");
