@@ -349,21 +349,21 @@ namespace Estacao
 
             int colunas = 12;
             // Data rows plus room for the titles and the statistics block. Ambos needs one extra
-            // row because its title spans two rows. For example, 30 quotes give 39 rows, or 40
+            // row because its title spans two rows. For example, 30 quotes give 40 rows, or 41
             // with Ambos.
-            int rows = moeda == TipoMoeda.Ambos ? ds.Tables[0].Rows.Count + 10 : ds.Tables[0].Rows.Count + 9;
+            int rows = moeda == TipoMoeda.Ambos ? ds.Tables[0].Rows.Count + 11 : ds.Tables[0].Rows.Count + 10;
 
             int rowsGrade = 0;
 
             if (tipo == TipoPlanilha.Planilha)
             {
-                // The Planilha type never has fewer than 21 rows. Every other type gets a fixed 10
-                // rows.
+                // The Planilha type never has fewer than 21 rows. Every other type gets the rows
+                // without quotes: 10, or 11 with Ambos.
                 rowsGrade = rows < 21 ? 21 : rows;
             }
             else
             {
-                rowsGrade = 10;
+                rowsGrade = rows - ds.Tables[0].Rows.Count;
             }
 
             grade.Redim(rowsGrade, colunas);
@@ -432,10 +432,10 @@ namespace Estacao
                     grade.Columns[culunaCommodity].Width = 120;
                 }
 
-                if (tipo == TipoPlanilha.PlanilhaMinima)
+                if (tipo == TipoPlanilha.Planilha)
                 {
-                    // Daily quotes are written only for PlanilhaMinima. The date column is filled
-                    // once, by the first commodity, since all tables share the dates.
+                    // Daily quotes are written only for Planilha, the type sized for them. The date
+                    // column is filled once, by the first commodity, since all tables share the dates.
                     DataRow[] linhasMinima = ds.Tables[commodity].Select();
                     for (int linha = linhaCommodity; linha < linhasMinima.Length + linhaCommodity; linha++)
                     {
@@ -529,32 +529,33 @@ namespace Estacao
                 // row. The statistics below are written from there downward as offsets 0 to 5.
                 linhaCommodity -= 5;
 
-                // Writes the statistics of every loaded commodity, in column comEst + 2, on the
-                // rows the outer loop just labelled.
+                // Writes the statistics of every loaded commodity, in its column (the first of its
+                // two with Ambos), on the rows the outer loop just labelled.
                 for (int comEst = 0; comEst < ds.Tables.Count; comEst++)
                 {
                     wsCommodity.StatsCommodity estReal = (wsCommodity.StatsCommodity)aEst[comEst];
                     wsCommodity.StatsCommodity estDol = (wsCommodity.StatsCommodity)aEstDol[comEst];
 
-                    int coluna = comEst + 2;
+                    int coluna = (moeda == TipoMoeda.Ambos) ? (comEst * 2) + 2 : comEst + 2;
                     switch (moeda)
                     {
                         case TipoMoeda.Ambos:
-                            grade[linhaCommodity, coluna] = new SourceGrid.Cells.Cell(estReal.fMinima.ToString(formatoReal));
-                            grade[linhaCommodity + 1, coluna] = new SourceGrid.Cells.Cell(estReal.fMaxima.ToString(formatoReal));
-                            grade[linhaCommodity + 2, coluna] = new SourceGrid.Cells.Cell(estReal.fMedia.ToString(formatoReal));
-                            grade[linhaCommodity + 3, coluna] = new SourceGrid.Cells.Cell(estDol.fVariacao.ToString(formatoPorc) + "%");
-                            grade[linhaCommodity, (coluna * 2) + 1] = new SourceGrid.Cells.Cell(estDol.fMinima.ToString(formatoDolar));
-                            grade[linhaCommodity + 1, (coluna * 2) + 1] = new SourceGrid.Cells.Cell(estDol.fMaxima.ToString(formatoDolar));
-                            grade[linhaCommodity + 2, (coluna * 2) + 1] = new SourceGrid.Cells.Cell(estDol.fMedia.ToString(formatoDolar));
-                            grade[linhaCommodity + 3, coluna] = new SourceGrid.Cells.Cell(estDol.fVariacao.ToString(formatoPorc) + "%");
+                            // The dollar column sits right of the real one, which is written as for Real.
+                            grade[linhaCommodity, coluna + 1] = new SourceGrid.Cells.Cell(estDol.fMinima.ToString(formatoDolar));
+                            grade[linhaCommodity + 1, coluna + 1] = new SourceGrid.Cells.Cell(estDol.fMaxima.ToString(formatoDolar));
+                            grade[linhaCommodity + 2, coluna + 1] = new SourceGrid.Cells.Cell(estDol.fMedia.ToString(formatoDolar));
+                            grade[linhaCommodity + 3, coluna + 1] = new SourceGrid.Cells.Cell(estDol.fVIni.ToString(formatoDolar));
+                            grade[linhaCommodity + 4, coluna + 1] = new SourceGrid.Cells.Cell(estDol.fVFin.ToString(formatoDolar));
+                            grade[linhaCommodity + 5, coluna + 1] = new SourceGrid.Cells.Cell(estDol.fVariacao.ToString(formatoPorc) + "%");
 
-                            grade[linhaCommodity, (coluna * 2) + 1].View = viewCell;
-                            grade[linhaCommodity + 1, (coluna * 2) + 1].View = viewCellAlt;
-                            grade[linhaCommodity + 2, (coluna * 2) + 1].View = viewCell;
-                            grade[linhaCommodity + 3, coluna].View = viewCellAlt;
+                            grade[linhaCommodity, coluna + 1].View = viewCell;
+                            grade[linhaCommodity + 1, coluna + 1].View = viewCellAlt;
+                            grade[linhaCommodity + 2, coluna + 1].View = viewCell;
+                            grade[linhaCommodity + 3, coluna + 1].View = viewCellAlt;
+                            grade[linhaCommodity + 4, coluna + 1].View = viewCell;
+                            grade[linhaCommodity + 5, coluna + 1].View = viewCellAlt;
 
-                            break;
+                            goto case TipoMoeda.Real;
                         case TipoMoeda.Real:
                             grade[linhaCommodity, coluna] = new SourceGrid.Cells.Cell(estReal.fMinima.ToString(formatoReal));
                             grade[linhaCommodity + 1, coluna] = new SourceGrid.Cells.Cell(estReal.fMaxima.ToString(formatoReal));

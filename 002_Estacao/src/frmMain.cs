@@ -371,7 +371,7 @@ namespace Estacao
 
 		private void lnkGrafico_Click(object sender, System.EventArgs e)
 		{
-						
+			btnAnalise_Click(sender, e);
 		}
 
 		/// <summary>

@@ -35,17 +35,15 @@ namespace Servidor
         {
             var ds = new DataSet("cotacoes");
             DataTable dt = ds.Tables.Add("cotacao");
+            // Column 1 is always the quote in reais and column 2 the one in dollars; "valor" is the one asked for.
             dt.Columns.Add("data", typeof(DateTime));
-            dt.Columns.Add("valor", typeof(decimal));
-            dt.Columns.Add(emDolar ? "valorReal" : "valorDolar", typeof(decimal));
-            var outra = Dados.Serie(com.nome, com.uf, !emDolar);
-            int i = 0;
-            foreach (var p in Dados.Serie(com.nome, com.uf, emDolar))
-            {
-                if (p.Key >= per.dataInicial.Date && p.Key <= per.dataFinal)
-                    dt.Rows.Add(p.Key, p.Value, outra[i].Value);
-                i++;
-            }
+            dt.Columns.Add(emDolar ? "valorReal" : "valor", typeof(decimal));
+            dt.Columns.Add(emDolar ? "valor" : "valorDolar", typeof(decimal));
+            var reais = Dados.Serie(com.nome, com.uf, false);
+            var dolares = Dados.Serie(com.nome, com.uf, true);
+            for (int i = 0; i < reais.Count; i++)
+                if (reais[i].Key >= per.dataInicial.Date && reais[i].Key <= per.dataFinal)
+                    dt.Rows.Add(reais[i].Key, reais[i].Value, dolares[i].Value);
             return ds;
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using dotnetCHARTING.WinForms;
 using Xunit;
@@ -42,6 +43,20 @@ namespace Estacao.Tests
             {
                 main.Dispose();
             }
+        }
+
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr nome);
+        [DllImport("libX11.so.6")] static extern IntPtr XDefaultRootWindow(IntPtr d);
+        [DllImport("libX11.so.6")] static extern IntPtr XInternAtom(IntPtr d, string nome, bool soSeExiste);
+        [DllImport("libX11.so.6")] static extern int XChangeProperty(IntPtr d, IntPtr w, IntPtr prop, IntPtr tipo, int formato, int modo, ref IntPtr dados, int n);
+        [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr d);
+
+        // Form.ActiveForm reads the window a window manager marks active; xvfb runs none, so the test marks it.
+        static void Ativar(Form f)
+        {
+            IntPtr d = XOpenDisplay(IntPtr.Zero), janela = f.Handle;
+            XChangeProperty(d, XDefaultRootWindow(d), XInternAtom(d, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref janela, 1);
+            XCloseDisplay(d);
         }
 
         static frmGraficoPlus[] Graficos(frmMain main)
@@ -98,7 +113,7 @@ namespace Estacao.Tests
                     Achar<RadioButton>(w, "opcGrafico").Checked = true;
                     Achar<Button>(w, "btnConcluir").PerformClick();
                 });
-                Chamar(main, "btnAnalise_Click", null, EventArgs.Empty);
+                Chamar(main, "frmMain_KeyDown", main, new KeyEventArgs(Keys.Control | Keys.G));
                 frmGraficoPlus f = Graficos(main).Single();
                 Assert.Equal("Análise Gráfica 1", f.Text);
                 Assert.Equal(Planilha.TipoMoeda.Dolar, f.planilha.getMoeda());
@@ -146,6 +161,7 @@ namespace Estacao.Tests
                 Chamar(agro, "lstEstado_Click", null, EventArgs.Empty);
                 SourceGrid.Grid grade = Campo<SourceGrid.Grid>(agro, "grade");
                 string nome = grade[3, 1].Value.ToString().TrimEnd();
+                Ativar(main);
                 Chamar(agro, "chartClickEvent_Click", new SourceGrid.CellContext(new SourceGrid.Position(3, 11)), EventArgs.Empty);
                 frmGraficoPlus f = Graficos(main).Single();
                 Assert.Equal(DateTime.Today.AddYears(-1), f.planilha.getDataInicial().Date);
@@ -205,33 +221,51 @@ namespace Estacao.Tests
             });
         }
 
+        [Fact]
+        public void PlanilhaQueNaoCarregaMostraSeuErroNaJanela()
+        {
+            Usar(main =>
+            {
+                var f = new frmGraficoPlus { planilha = new Planilha(), MdiParent = main };
+                f.Show();
+                Assert.StartsWith("Carregando a tabela", Campo<Label>(f, "lblErro").Text);
+                Assert.False(Campo<SplitContainer>(f, "divisao").Visible);
+            });
+        }
+
         [Theory]
         [InlineData(Planilha.TipoMoeda.Real)]
         [InlineData(Planilha.TipoMoeda.Dolar)]
         [InlineData(Planilha.TipoMoeda.Ambos)]
-        public void FolhaDeDadosPoeTitulosEEstatisticasNasColunasDaMoeda(Planilha.TipoMoeda moeda)
+        public void FolhaDeDadosPoeCotacoesEEstatisticasNasColunasDaMoeda(Planilha.TipoMoeda moeda)
         {
             Planilha p = Carregada(moeda, "Soja", "PR", "Milho", "PR");
             SourceGrid.Grid grade = p.getFolhaDeDados();
             var ws = new wsCommodity.Commodity();
-            int linha = moeda == Planilha.TipoMoeda.Ambos ? 5 : 4;
+            var ws3 = new wsCommodityv3.Commodity3();
+            var per = new wsCommodityv3.cliPeriodo { dataInicial = p.getDataInicial(), dataFinal = p.getDataFinal() };
+            bool ambos = moeda == Planilha.TipoMoeda.Ambos;
+            int cotacao = ambos ? 3 : 2, linha = cotacao + p.getLinhas() + 2;
             Assert.Equal("Mínima:", grade[linha, 1].Value);
             Assert.Equal("Variação:", grade[linha + 5, 1].Value);
             string[] nomes = { "Soja", "Milho" };
             for (int k = 0; k < 2; k++)
             {
-                var real = ws.Variacoes(nomes[k], "PR", p.getDataInicial(), p.getDataFinal());
-                var dolar = ws.VariacoesEmDolar(nomes[k], "PR", p.getDataInicial(), p.getDataFinal());
-                int col = moeda == Planilha.TipoMoeda.Ambos ? 2 * k + 2 : k + 2;
+                var com = new wsCommodityv3.cliCommodity { nome = nomes[k], uf = "PR" };
+                int col = ambos ? 2 * k + 2 : k + 2;
                 Assert.Equal(nomes[k] + " (PR)", grade[1, col].Value);
                 if (moeda != Planilha.TipoMoeda.Dolar)
                 {
+                    var real = ws.Variacoes(nomes[k], "PR", p.getDataInicial(), p.getDataFinal());
+                    Assert.Equal("R$ " + ws3.getCotacoes(com, per).Tables[0].Rows[0]["valor"], grade[cotacao, col].Value);
                     Assert.Equal(real.fMinima.ToString("R$ 0.00"), grade[linha, col].Value);
                     Assert.Equal(real.fVariacao.ToString("0.00") + "%", grade[linha + 5, col].Value);
                 }
                 if (moeda != Planilha.TipoMoeda.Real)
                 {
-                    int colDolar = moeda == Planilha.TipoMoeda.Ambos ? col + 1 : col;
+                    var dolar = ws.VariacoesEmDolar(nomes[k], "PR", p.getDataInicial(), p.getDataFinal());
+                    int colDolar = ambos ? col + 1 : col;
+                    Assert.Equal("US$ " + ws3.getCotacoesDolar(com, per).Tables[0].Rows[0]["valor"], grade[cotacao, colDolar].Value);
                     Assert.Equal(dolar.fMinima.ToString("US$ 0.00"), grade[linha, colDolar].Value);
                     Assert.Equal(dolar.fVFin.ToString("US$ 0.00"), grade[linha + 4, colDolar].Value);
                 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -122,6 +123,28 @@ namespace Estacao.Tests
             }
             finally
             {
+                principal.Dispose();
+            }
+        }
+
+        [Fact]
+        public void FecharLimpaOCacheQuandoPedido()
+        {
+            frmMain principal = Abrir();
+            string arquivo = Path.Combine(Path.GetDirectoryName(new Uri(typeof(frmMain).Assembly.CodeBase).LocalPath), "cache", "pagina.html");
+            try
+            {
+                File.WriteAllText(arquivo, "");
+                var fechando = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                Chamar(principal, "frmMain_FormClosing", principal, fechando);
+                Assert.True(File.Exists(arquivo));
+                config.Default.limparCache = true;
+                Chamar(principal, "frmMain_FormClosing", principal, fechando);
+                Assert.False(File.Exists(arquivo));
+            }
+            finally
+            {
+                config.Default.Reload();
                 principal.Dispose();
             }
         }

@@ -117,8 +117,6 @@ namespace Estacao.Tests
             });
 
             config.Default.Reload();
-            Console.WriteLine("DBG " + config.Default.exibirAgroresumo + " " + config.Default.agroresumoUf + " " + string.Join(",", config.Default.bolsas.Cast<string>()));
-            AppDomain.CurrentDomain.FirstChanceException += (s, e) => Console.WriteLine("FCE " + e.Exception.GetType() + " " + e.Exception.Message + " " + e.Exception.StackTrace);
             principal.btnMinhaEstacao_Click(null, null);
             Application.DoEvents();
             Assert.Equal(new[] { "frmAgroresumo", "frmCbot", "frmClima", "frmGraficoPlus" },
@@ -182,7 +180,9 @@ namespace Estacao.Tests
                 return Application.OpenForms.OfType<frmIniciar>().Single(f => f.Visible);
             };
             Func<frmIniciar, string, Button> item = (menu, texto) => menu.Controls[0].Controls.OfType<Button>().Single(b => b.Text == texto);
-            Assert.Equal(new[] { "Minha Estação", "Opções", "Sobre a Estação", "Sair" }, abrir().Controls[0].Controls.Cast<Control>().Select(b => b.Text));
+            frmIniciar primeiro = abrir();
+            Assert.Equal(new[] { "Minha Estação", "Opções", "Sobre a Estação", "Sair" }, primeiro.Controls[0].Controls.Cast<Control>().Select(b => b.Text));
+            primeiro.Close();
 
             bool viuOpcoes = false, viuSobre = false;
             Dialogo<frmPropriedades>(() => item(abrir(), "Opções").PerformClick(), o => viuOpcoes = true);
@@ -245,14 +245,20 @@ namespace Estacao.Tests
                 .Invoke(principal, new object[] { null, EventArgs.Empty }), cal =>
             {
                 Label dia = Achar<Label>(cal, "lblData");
-                MonthCalendar calendario = Achar<MonthCalendar>(cal, "calendario");
-                Assert.Equal(DateTime.Today.ToString("dddd, d 'de' MMMM 'de' yyyy", new CultureInfo("pt-BR")) + "\r\nHoje", dia.Text);
-                calendario.SetDate(DateTime.Today.AddDays(3));
+                CultureInfo br = new CultureInfo("pt-BR");
+                Action<DateTime> clicar = d => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Achar<TableLayoutPanel>(cal, "grade").Controls.Cast<Control>().Single(l => d.Equals(l.Tag)), new object[] { EventArgs.Empty });
+                Assert.Equal(DateTime.Today.ToString("dddd, d 'de' MMMM 'de' yyyy", br) + "\r\nHoje", dia.Text);
+                Assert.Equal(DateTime.Today.ToString("MMMM 'de' yyyy", br), Achar<Label>(cal, "lblMes").Text);
+                clicar(DateTime.Today.AddDays(3));
                 Assert.EndsWith("\r\nDaqui a 3 dias", dia.Text);
-                calendario.SetDate(DateTime.Today.AddDays(-1));
-                Assert.EndsWith("\r\nHá 1 dia", dia.Text);
                 Achar<Button>(cal, "btnHoje").PerformClick();
-                Assert.Equal(DateTime.Today, calendario.SelectionStart.Date);
+                Assert.EndsWith("\r\nHoje", dia.Text);
+                Achar<Button>(cal, "btnAnterior").PerformClick();
+                DateTime primeiro = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+                Assert.Equal(primeiro.ToString("MMMM 'de' yyyy", br), Achar<Label>(cal, "lblMes").Text);
+                clicar(primeiro);
+                Assert.Equal(primeiro.ToString("dddd, d 'de' MMMM 'de' yyyy", br) + "\r\nHá " + (DateTime.Today - primeiro).Days + " dias", dia.Text);
             });
         }
 

@@ -11,7 +11,8 @@ namespace Estacao.NovaPlanilha
     /// </summary>
     public class DemoWizard : GradientForm
     {
-        /// <summary>Planilha's palette and sheet hold ten commodities at most.</summary>
+        /// <summary>Planilha's palette and sheet hold ten commodities at most; five with Ambos, which takes two
+        /// columns each.</summary>
         private const int maxCommodities = 10;
         private static readonly string[] titulos = { "Passo 1 de 3: escolha as commodities e os estados",
             "Passo 2 de 3: escolha o período e a moeda", "Passo 3 de 3: escolha o tipo da análise" };
@@ -92,7 +93,8 @@ namespace Estacao.NovaPlanilha
             int n = planilha.getCommodities().Count;
             btnAdicionar.Enabled = lstCommodity.SelectedIndex >= 0 && n < maxCommodities;
             btnRemover.Enabled = lstSelecionados.SelectedIndex >= 0;
-            btnAvancar.Enabled = passo == 0 ? n > 0 : dtInicial.Value.Date <= dtFinal.Value.Date;
+            btnAvancar.Enabled = passo == 0 ? n > 0
+                : dtInicial.Value.Date <= dtFinal.Value.Date && (!opcAmbos.Checked || n <= maxCommodities / 2);
         }
 
         private void lstCommodity_SelectedIndexChanged(object sender, EventArgs e)
@@ -303,6 +305,7 @@ namespace Estacao.NovaPlanilha
             this.opcReal.Name = "opcReal";
             this.opcDolar.Name = "opcDolar";
             this.opcAmbos.Name = "opcAmbos";
+            this.opcAmbos.CheckedChanged += new System.EventHandler(this.mudouValor);
             // 
             // pnlTipo
             // 

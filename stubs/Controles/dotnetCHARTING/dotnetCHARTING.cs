@@ -102,7 +102,9 @@ namespace dotnetCHARTING.WinForms
                 Fill fill = Use3D ? new Fill(Color.White, corFill, 90f) : new Fill(corFill);
                 if (Type == SeriesType.Bar)
                 {
-                    p.AddBar(s.Name, pontos, cor).Bar.Fill = fill;
+                    BarItem b = p.AddBar(s.Name, pontos, cor);
+                    b.Bar.Fill = fill;
+                    b.Bar.Border.Color = cor;
                     continue;
                 }
                 LineItem l = p.AddCurve(s.Name, pontos, cor, SymbolType.None);
