@@ -8,7 +8,7 @@ mono "$raiz/stubs/Servidor/bin/Debug/net48/Servidor.exe" 8080 & servidor=$!
 trap 'kill $servidor' EXIT
 cd /
 if [ -n "${DISPLAY:-}" ]; then
-  MONO_IOMAP=all mono "$raiz/002_Estacao/bin/Debug/net48/Estacao.exe"
+  MONO_IOMAP=all LANG=pt_BR.UTF-8 mono "$raiz/002_Estacao/bin/Debug/net48/Estacao.exe"
 else
-  MONO_IOMAP=all xvfb-run -a mono "$raiz/002_Estacao/bin/Debug/net48/Estacao.exe"
+  MONO_IOMAP=all LANG=pt_BR.UTF-8 xvfb-run -a mono "$raiz/002_Estacao/bin/Debug/net48/Estacao.exe"
 fi

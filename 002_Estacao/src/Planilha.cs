@@ -636,8 +636,9 @@ namespace Estacao
                     sb.Elements.Add(cb);
 
                     DateTime dt = DateTime.Parse(d.Rows[linha]["data"].ToString());
-                    // The time of day is dropped, so points fall on whole days.
-                    cb.XDateTime = dt.Date;
+                    // Formatting with dd/MM/yyyy and parsing back drops the time of day, so points
+                    // fall on whole days.
+                    cb.XDateTime = DateTime.Parse(dt.ToString(formatoData));
 
                     cb.ToolTip = sb.Name + "\r\nData: " + dt.ToString(formatoData) + "\r\nCotação:" + Convert.ToDouble(d.Rows[linha]["valor"].ToString()).ToString(simb + " #,##0.00");
                 }
