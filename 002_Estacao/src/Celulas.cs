@@ -3,7 +3,8 @@ using System.Drawing;
 namespace Estacao
 {
     /// <summary>
-    /// Modelos de célula das grades da trava de mercado, dos dados históricos e do mercado atacadista.
+    /// Células e modelos de célula das grades novas (trava de mercado, dados históricos, mercado
+    /// atacadista, previsão do tempo, horários, CBOT).
     /// </summary>
     static class Celulas
     {
@@ -18,6 +19,13 @@ namespace Estacao
             cel.Font = config.Default.planilhaCelulaFonte;
             cel.BackColor = estado < 0 ? Color.Red : estado > 0 ? Color.Green : config.Default.planilhaCelulaCorFundo;
             cel.ForeColor = estado != 0 ? Color.White : config.Default.planilhaCelulaCorFonte;
+            return cel;
+        }
+
+        public static SourceGrid.Cells.Cell celula(string texto, SourceGrid.Cells.Views.Cell view)
+        {
+            SourceGrid.Cells.Cell cel = new SourceGrid.Cells.Cell(texto);
+            cel.View = view;
             return cel;
         }
 

@@ -1,20 +1,11 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace Estacao
 {
     /// <summary>
     /// Análise de mercado do portal para o número Mercado (os botões da barra lateral). Uma janela
     /// só, reaproveitada: frmMain troca Mercado e chama navegar.
     /// </summary>
-    public class frmAnalise : GradientForm
+    public class frmAnalise : frmPagina
     {
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.WebBrowser navegador;
-        private frmMain pai;
-        private Boot.UI.SimpleTabPage tp = new Boot.UI.SimpleTabPage();
-        private string endereco;
         public int Mercado;
 
         public frmAnalise()
@@ -22,68 +13,15 @@ namespace Estacao
             InitializeComponent();
         }
 
-        private void frmAnalise_Load(object sender, EventArgs e)
+        protected override string caminho()
         {
-            pai = (frmMain)this.MdiParent;
-            tp.BackColor = Color.FromArgb(213, 226, 242);
-            tp.Name = "frmAnalise";
-            tp.Text = this.Text;
-            pai.adicionarTarefa(tp);
-        }
-
-        private void frmAnalise_Activated(object sender, EventArgs e)
-        {
-            pai.ativarTarefa(tp);
-        }
-
-        private void frmAnalise_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            pai.removerTarefa(tp);
-        }
-
-        public void navegar()
-        {
-            endereco = Properties.Settings.Default.estacao_Portal + "analise.asp?mercado=" + Mercado;
-            navegador.Navigate(endereco);
+            return "analise.asp?mercado=" + Mercado;
         }
 
         private void InitializeComponent()
         {
-            this.navegador = new System.Windows.Forms.WebBrowser();
-            this.SuspendLayout();
-            // 
-            // navegador
-            // 
-            this.navegador.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.navegador.MinimumSize = new System.Drawing.Size(20, 20);
-            this.navegador.Name = "navegador";
-            this.navegador.TabIndex = 0;
-            // 
-            // frmAnalise
-            // 
-            this.Angle = 90;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(180, 205, 235);
-            this.BackColor1 = System.Drawing.Color.FromArgb(161, 193, 232);
-            this.BackColor2 = System.Drawing.Color.FromArgb(102, 144, 234);
-            this.ClientSize = new System.Drawing.Size(760, 520);
-            this.Controls.Add(this.navegador);
             this.Name = "frmAnalise";
             this.Text = "Análise de mercado";
-            this.Load += new System.EventHandler(this.frmAnalise_Load);
-            this.Activated += new System.EventHandler(this.frmAnalise_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAnalise_FormClosing);
-            this.ResumeLayout(false);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

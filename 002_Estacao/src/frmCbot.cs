@@ -141,10 +141,7 @@ namespace Estacao
                     ((decimal)dr["anterior"]).ToString("#,##0.00"),
                     ((DateTime)dr["hora"]).ToString("HH:mm") };
                 for (int co = 0; co < valores.Length; co++)
-                {
-                    grade[li, co] = new SourceGrid.Cells.Cell(valores[co]);
-                    grade[li, co].View = view;
-                }
+                    grade[li, co] = Celulas.celula(valores[co], view);
             }
             pai.lblStatus.Text = "Concluído.";
         }

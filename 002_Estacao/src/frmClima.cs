@@ -69,12 +69,8 @@ namespace Estacao
                 for (int li = 0; li < titulos.Length; li++)
                     grade[li, 0] = Planilha.celulaCabecalho(titulos[li]);
 
-                SourceGrid.Cells.Views.Cell view = new SourceGrid.Cells.Views.Cell();
-                view.Border = Planilha.celulaBorda();
+                SourceGrid.Cells.Views.Cell view = Celulas.modelo(0);
                 view.TextAlignment = DevAge.Drawing.ContentAlignment.MiddleCenter;
-                view.Font = config.Default.planilhaCelulaFonte;
-                view.BackColor = config.Default.planilhaCelulaCorFundo;
-                view.ForeColor = config.Default.planilhaCelulaCorFonte;
                 for (int co = 1; co <= dias.Rows.Count; co++)
                 {
                     DataRow d = dias.Rows[co - 1];
@@ -88,10 +84,7 @@ namespace Estacao
                         d["probabilidade"] + "%",
                         d["umidadeMinima"] + "% a " + d["umidadeMaxima"] + "%" };
                     for (int li = 1; li < titulos.Length; li++)
-                    {
-                        grade[li, co] = new SourceGrid.Cells.Cell(valores[li - 1]);
-                        grade[li, co].View = view;
-                    }
+                        grade[li, co] = Celulas.celula(valores[li - 1], view);
                 }
                 pai.lblStatus.Text = "Concluído.";
             }

@@ -1,7 +1,4 @@
 using System;
-using System.Drawing;
-using System.IO;
-using System.Windows.Forms;
 
 namespace Estacao
 {
@@ -9,13 +6,8 @@ namespace Estacao
     /// Mapa do clima de uma região (BR, CO, NE, NO, SE, SU) e tipo (prec, sat, tmin, tmax),
     /// imagem lida do portal.
     /// </summary>
-    public class frmClimaMapa : GradientForm
+    public class frmClimaMapa : frmImagem
     {
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lblTitulo;
-        private System.Windows.Forms.PictureBox imagem;
-        private frmMain pai;
-        private Boot.UI.SimpleTabPage tp = new Boot.UI.SimpleTabPage();
         public string regiao;
         public string mapa;
 
@@ -24,106 +16,23 @@ namespace Estacao
             InitializeComponent();
         }
 
-        private void frmClimaMapa_Load(object sender, EventArgs e)
+        protected override string titulo()
         {
-            pai = (frmMain)this.ParentForm;
-            tp.BackColor = Color.FromArgb(213, 226, 242);
-            tp.Name = "frmClimaMapa";
-            tp.Text = this.Text;
-            pai.adicionarTarefa(tp);
-            Exibir();
-        }
-
-        private void frmClimaMapa_Activated(object sender, EventArgs e)
-        {
-            pai.ativarTarefa(tp);
-        }
-
-        private void frmClimaMapa_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            pai.removerTarefa(tp);
-        }
-
-        /// <summary>
-        /// Lê a imagem do mapa de regiao e mapa.
-        /// </summary>
-        public void Exibir()
-        {
-            Cursor = Cursors.WaitCursor;
             string[] regioes = { "BR", "Brasil", "CO", "Centro-Oeste", "NE", "Nordeste", "NO", "Norte", "SE", "Sudeste", "SU", "Sul" };
             string[] mapas = { "prec", "Chuva", "sat", "Satélite", "tmin", "Temperatura mínima", "tmax", "Temperatura máxima" };
-            this.Text = "Mapa do clima - " + regioes[Array.IndexOf(regioes, regiao) + 1] + " - " + mapas[Array.IndexOf(mapas, mapa) + 1];
-            try
-            {
-                Stream s = funcoes.getImagem(Properties.Settings.Default.estacao_Portal + "clima/mapa.png?regiao=" + regiao + "&mapa=" + mapa);
-                MemoryStream m = new MemoryStream();
-                s.CopyTo(m);
-                s.Close();
-                imagem.Image = Image.FromStream(m);
-                pai.lblStatus.Text = "Concluído.";
-            }
-            catch (Exception)
-            {
-                pai.lblStatus.Text = "Não foi possível ler o mapa do clima.";
-            }
-            lblTitulo.Text = this.Text;
-            tp.Text = this.Text;
-            Cursor = Cursors.Default;
+            return "Mapa do clima - " + regioes[Array.IndexOf(regioes, regiao) + 1] + " - " + mapas[Array.IndexOf(mapas, mapa) + 1];
+        }
+
+        protected override string caminho()
+        {
+            return "clima/mapa.png?regiao=" + regiao + "&mapa=" + mapa;
         }
 
         private void InitializeComponent()
         {
-            this.lblTitulo = new System.Windows.Forms.Label();
-            this.imagem = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.imagem)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // lblTitulo
-            // 
-            this.lblTitulo.BackColor = System.Drawing.Color.White;
-            this.lblTitulo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTitulo.Name = "lblTitulo";
-            this.lblTitulo.Size = new System.Drawing.Size(540, 24);
-            this.lblTitulo.TabIndex = 0;
-            this.lblTitulo.Text = "Mapa do clima";
-            // 
-            // imagem
-            // 
-            this.imagem.BackColor = System.Drawing.Color.Transparent;
-            this.imagem.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.imagem.Name = "imagem";
-            this.imagem.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.imagem.TabIndex = 1;
-            this.imagem.TabStop = false;
-            // 
-            // frmClimaMapa
-            // 
-            this.Angle = 90;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(180, 205, 235);
-            this.BackColor1 = System.Drawing.Color.FromArgb(161, 193, 232);
-            this.BackColor2 = System.Drawing.Color.FromArgb(102, 144, 234);
-            this.ClientSize = new System.Drawing.Size(540, 560);
-            this.Controls.Add(this.imagem);
-            this.Controls.Add(this.lblTitulo);
+            this.falha = "Não foi possível ler o mapa do clima.";
             this.Name = "frmClimaMapa";
             this.Text = "Mapa do clima";
-            this.Load += new System.EventHandler(this.frmClimaMapa_Load);
-            this.Activated += new System.EventHandler(this.frmClimaMapa_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmClimaMapa_FormClosing);
-            ((System.ComponentModel.ISupportInitialize)(this.imagem)).EndInit();
-            this.ResumeLayout(false);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -86,15 +86,12 @@ namespace Estacao
                     linha++;
                 }
                 decimal variacao = (decimal)r["variacao"];
-                grade[linha, 0] = new SourceGrid.Cells.Cell(r["produto"].ToString());
-                grade[linha, 1] = new SourceGrid.Cells.Cell(r["unidade"].ToString());
-                grade[linha, 2] = new SourceGrid.Cells.Cell(((DateTime)r["data"]).ToString("dd/MM/yyyy"));
-                grade[linha, 3] = new SourceGrid.Cells.Cell(((decimal)r["valor"]).ToString("#,##0.00"));
-                grade[linha, 4] = new SourceGrid.Cells.Cell(((decimal)r["anterior"]).ToString("#,##0.00"));
-                grade[linha, 5] = new SourceGrid.Cells.Cell(variacao.ToString("0.00") + "%");
-                grade[linha, 0].View = Celulas.destaque();
-                for (int j = 1; j < 5; j++) grade[linha, j].View = Celulas.modelo(0);
-                grade[linha, 5].View = Celulas.modelo(Math.Sign(variacao));
+                grade[linha, 0] = Celulas.celula(r["produto"].ToString(), Celulas.destaque());
+                grade[linha, 1] = Celulas.celula(r["unidade"].ToString(), Celulas.modelo(0));
+                grade[linha, 2] = Celulas.celula(((DateTime)r["data"]).ToString("dd/MM/yyyy"), Celulas.modelo(0));
+                grade[linha, 3] = Celulas.celula(((decimal)r["valor"]).ToString("#,##0.00"), Celulas.modelo(0));
+                grade[linha, 4] = Celulas.celula(((decimal)r["anterior"]).ToString("#,##0.00"), Celulas.modelo(0));
+                grade[linha, 5] = Celulas.celula(variacao.ToString("0.00") + "%", Celulas.modelo(Math.Sign(variacao)));
                 linha++;
             }
             grade.Refresh();

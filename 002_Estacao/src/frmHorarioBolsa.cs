@@ -44,18 +44,11 @@ namespace Estacao
                     grade[0, co] = Planilha.celulaCabecalho(titulos[co]);
                     grade.Columns[co].Width = co == 0 ? 180 : 100;
                 }
-                SourceGrid.Cells.Views.Cell view = new SourceGrid.Cells.Views.Cell();
-                view.Border = Planilha.celulaBorda();
+                SourceGrid.Cells.Views.Cell view = Celulas.modelo(0);
                 view.TextAlignment = DevAge.Drawing.ContentAlignment.MiddleCenter;
-                view.Font = config.Default.planilhaCelulaFonte;
-                view.BackColor = config.Default.planilhaCelulaCorFundo;
-                view.ForeColor = config.Default.planilhaCelulaCorFonte;
                 for (int li = 1; li <= dt.Rows.Count; li++)
                     for (int co = 0; co < titulos.Length; co++)
-                    {
-                        grade[li, co] = new SourceGrid.Cells.Cell(dt.Rows[li - 1][co].ToString());
-                        grade[li, co].View = view;
-                    }
+                        grade[li, co] = Celulas.celula(dt.Rows[li - 1][co].ToString(), view);
                 pai.lblStatus.Text = "Concluído.";
             }
             catch (Exception)

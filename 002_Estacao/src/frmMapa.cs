@@ -1,20 +1,10 @@
-using System;
-using System.Drawing;
-using System.IO;
-using System.Windows.Forms;
-
 namespace Estacao
 {
     /// <summary>
     /// Mapa rodoviário de um estado, imagem lida do portal.
     /// </summary>
-    public class frmMapa : GradientForm
+    public class frmMapa : frmImagem
     {
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lblTitulo;
-        private System.Windows.Forms.PictureBox imagem;
-        private frmMain pai;
-        private Boot.UI.SimpleTabPage tp = new Boot.UI.SimpleTabPage();
         public string uf;
 
         public frmMapa()
@@ -22,104 +12,21 @@ namespace Estacao
             InitializeComponent();
         }
 
-        private void frmMapa_Load(object sender, EventArgs e)
+        protected override string titulo()
         {
-            pai = (frmMain)this.ParentForm;
-            tp.BackColor = Color.FromArgb(213, 226, 242);
-            tp.Name = "frmMapa";
-            tp.Text = this.Text;
-            pai.adicionarTarefa(tp);
-            Exibir();
+            return "Mapa rodoviário - " + funcoes.uf2estado(uf);
         }
 
-        private void frmMapa_Activated(object sender, EventArgs e)
+        protected override string caminho()
         {
-            pai.ativarTarefa(tp);
-        }
-
-        private void frmMapa_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            pai.removerTarefa(tp);
-        }
-
-        /// <summary>
-        /// Lê a imagem do mapa rodoviário de uf.
-        /// </summary>
-        public void Exibir()
-        {
-            Cursor = Cursors.WaitCursor;
-            this.Text = "Mapa rodoviário - " + funcoes.uf2estado(uf);
-            try
-            {
-                Stream s = funcoes.getImagem(Properties.Settings.Default.estacao_Portal + "mapas/rodoviario.png?uf=" + uf);
-                MemoryStream m = new MemoryStream();
-                s.CopyTo(m);
-                s.Close();
-                imagem.Image = Image.FromStream(m);
-                pai.lblStatus.Text = "Concluído.";
-            }
-            catch (Exception)
-            {
-                pai.lblStatus.Text = "Não foi possível ler o mapa rodoviário.";
-            }
-            lblTitulo.Text = this.Text;
-            tp.Text = this.Text;
-            Cursor = Cursors.Default;
+            return "mapas/rodoviario.png?uf=" + uf;
         }
 
         private void InitializeComponent()
         {
-            this.lblTitulo = new System.Windows.Forms.Label();
-            this.imagem = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.imagem)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // lblTitulo
-            // 
-            this.lblTitulo.BackColor = System.Drawing.Color.White;
-            this.lblTitulo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTitulo.Name = "lblTitulo";
-            this.lblTitulo.Size = new System.Drawing.Size(540, 24);
-            this.lblTitulo.TabIndex = 0;
-            this.lblTitulo.Text = "Mapa rodoviário";
-            // 
-            // imagem
-            // 
-            this.imagem.BackColor = System.Drawing.Color.Transparent;
-            this.imagem.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.imagem.Name = "imagem";
-            this.imagem.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.imagem.TabIndex = 1;
-            this.imagem.TabStop = false;
-            // 
-            // frmMapa
-            // 
-            this.Angle = 90;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(180, 205, 235);
-            this.BackColor1 = System.Drawing.Color.FromArgb(161, 193, 232);
-            this.BackColor2 = System.Drawing.Color.FromArgb(102, 144, 234);
-            this.ClientSize = new System.Drawing.Size(540, 560);
-            this.Controls.Add(this.imagem);
-            this.Controls.Add(this.lblTitulo);
+            this.falha = "Não foi possível ler o mapa rodoviário.";
             this.Name = "frmMapa";
             this.Text = "Mapa rodoviário";
-            this.Load += new System.EventHandler(this.frmMapa_Load);
-            this.Activated += new System.EventHandler(this.frmMapa_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMapa_FormClosing);
-            ((System.ComponentModel.ISupportInitialize)(this.imagem)).EndInit();
-            this.ResumeLayout(false);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -82,23 +82,17 @@ namespace Estacao
             for (int i = 0; i < dados.Rows.Count; i++)
             {
                 decimal variacao = (decimal)dados.Rows[i]["variacao"];
-                grade[i + 1, 0] = new SourceGrid.Cells.Cell(dados.Rows[i]["periodo"].ToString());
-                grade[i + 1, 0].View = Celulas.destaque();
-                grade[i + 1, 1] = new SourceGrid.Cells.Cell(((decimal)dados.Rows[i]["valor"]).ToString("#,##0.00"));
-                grade[i + 1, 1].View = Celulas.modelo(0);
-                grade[i + 1, 2] = new SourceGrid.Cells.Cell(i == 0 ? "" : variacao.ToString("0.00") + "%");
-                grade[i + 1, 2].View = Celulas.modelo(Math.Sign(variacao));
+                grade[i + 1, 0] = Celulas.celula(dados.Rows[i]["periodo"].ToString(), Celulas.destaque());
+                grade[i + 1, 1] = Celulas.celula(((decimal)dados.Rows[i]["valor"]).ToString("#,##0.00"), Celulas.modelo(0));
+                grade[i + 1, 2] = Celulas.celula(i == 0 ? "" : variacao.ToString("0.00") + "%", Celulas.modelo(Math.Sign(variacao)));
             }
             string[] estatisticas = { "Mínima", "Máxima", "Média" };
             for (int k = 0; k < 3; k++)
             {
                 int linha = dados.Rows.Count + 1 + k;
-                grade[linha, 0] = new SourceGrid.Cells.Cell(estatisticas[k]);
-                grade[linha, 0].View = Celulas.destaque();
-                grade[linha, 1] = new SourceGrid.Cells.Cell(((decimal)resumo[1 + k]).ToString("#,##0.00"));
-                grade[linha, 1].View = Celulas.modelo(0);
-                grade[linha, 2] = new SourceGrid.Cells.Cell("");
-                grade[linha, 2].View = Celulas.modelo(0);
+                grade[linha, 0] = Celulas.celula(estatisticas[k], Celulas.destaque());
+                grade[linha, 1] = Celulas.celula(((decimal)resumo[1 + k]).ToString("#,##0.00"), Celulas.modelo(0));
+                grade[linha, 2] = Celulas.celula("", Celulas.modelo(0));
             }
             grade.Refresh();
         }
