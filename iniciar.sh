@@ -3,9 +3,11 @@
 set -euo pipefail
 raiz="$(cd "$(dirname "$0")" && pwd)"
 dotnet build "$raiz/Estacao.sln"
-grep -q "www.agroportal.example" /etc/hosts || echo "127.0.0.1 www.agroportal.example ws.agroportal.example" >> /etc/hosts
+linha="127.0.0.1 www.agroportal.example ws.agroportal.example"
+grep -q "www.agroportal.example" /etc/hosts || echo "$linha" >> /etc/hosts || echo "Add to /etc/hosts (as root): $linha"
 mono "$raiz/stubs/Servidor/bin/Debug/net48/Servidor.exe" 8080 & servidor=$!
 trap 'kill $servidor' EXIT
+until (exec 3<>/dev/tcp/127.0.0.1/8080) 2>/dev/null; do sleep 0.2; done
 cd /
 if [ -n "${DISPLAY:-}" ]; then
   MONO_IOMAP=all LANG=pt_BR.UTF-8 mono "$raiz/002_Estacao/bin/Debug/net48/Estacao.exe"

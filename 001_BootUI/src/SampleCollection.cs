@@ -9,14 +9,14 @@ namespace Boot.UI
         Top,
         Bottom,
         Left,
-        NoWrap,
-        Right
+        Right,
+        NoWrap
     }
     public enum TabDrawMode
     {
         Normal,
-        DropDown,
-        Gradient
+        Gradient,
+        DropDown
     }
     /// <summary>
     /// Values are fixed explicitly, so the stored or cast integers stay stable if members are

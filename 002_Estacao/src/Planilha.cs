@@ -280,7 +280,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Lays out the sheet. The first rows hold the titles and, for PlanilhaMinima, the daily
+        /// Lays out the sheet. The first rows hold the titles and, for Planilha, the daily
         /// quotes. Below them is a label column with Mínima through Variação and one statistics
         /// column per commodity.
         /// </summary>

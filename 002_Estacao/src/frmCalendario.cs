@@ -37,14 +37,7 @@ namespace Estacao
         {
             selecionado = dia;
             mostrarMes(new DateTime(dia.Year, dia.Month, 1));
-            int dias = (dia - DateTime.Today).Days;
-            lblData.Text = dia.ToString("dddd, d 'de' MMMM 'de' yyyy", br) + "\r\n";
-            if (dias == 0)
-                lblData.Text += "Hoje";
-            else if (dias > 0)
-                lblData.Text += "Daqui a " + dias + (dias == 1 ? " dia" : " dias");
-            else
-                lblData.Text += "Há " + -dias + (dias == -1 ? " dia" : " dias");
+            lblData.Text = dia.ToString("dddd, d 'de' MMMM 'de' yyyy", br);
         }
 
         /// <summary>

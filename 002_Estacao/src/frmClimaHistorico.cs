@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Windows.Forms;
 using Estacao.wsClima;
 using ZedGraph;
 
@@ -10,21 +9,17 @@ namespace Estacao
     /// <summary>
     /// Gráficos do histórico de temperatura e de chuva de uma cidade num período.
     /// </summary>
-    public class frmClimaHistorico : GradientForm
+    public class frmClimaHistorico : frmTarefa
     {
-        private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel painelFiltro;
         private System.Windows.Forms.Label lblPeriodo;
         private System.Windows.Forms.Label lblA;
         private System.Windows.Forms.DateTimePicker dtInicial;
         private System.Windows.Forms.DateTimePicker dtFinal;
         private System.Windows.Forms.Button btnVer;
-        private System.Windows.Forms.Label lblTitulo;
         private System.Windows.Forms.SplitContainer divisao;
         private ZedGraphControl grafTemperatura;
         private ZedGraphControl grafChuva;
-        private frmMain pai;
-        private Boot.UI.SimpleTabPage tp = new Boot.UI.SimpleTabPage();
         /// <summary>
         /// "código da cidade-UF".
         /// </summary>
@@ -37,24 +32,9 @@ namespace Estacao
             dtInicial.Value = DateTime.Today.AddDays(-30);
         }
 
-        private void frmClimaHistorico_Load(object sender, EventArgs e)
+        protected override void abrir()
         {
-            pai = (frmMain)this.ParentForm;
-            tp.BackColor = Color.FromArgb(213, 226, 242);
-            tp.Name = "frmClimaHistorico";
-            tp.Text = this.Text;
-            pai.adicionarTarefa(tp);
             Exibir();
-        }
-
-        private void frmClimaHistorico_Activated(object sender, EventArgs e)
-        {
-            pai.ativarTarefa(tp);
-        }
-
-        private void frmClimaHistorico_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            pai.removerTarefa(tp);
         }
 
         private void btnVer_Click(object sender, EventArgs e)
@@ -67,46 +47,40 @@ namespace Estacao
         /// </summary>
         public void Exibir()
         {
-            Cursor = Cursors.WaitCursor;
-            try
-            {
-                Clima ws = new Clima();
-                DataSet ds = ws.historico(cidade, dtInicial.Value.Date, dtFinal.Value.Date);
-                ws.Dispose();
-                DataRow c = ds.Tables["cidade"].Rows[0];
-                this.Text = "Histórico do clima - " + c["nome"] + " (" + c["uf"] + ")";
-
-                PointPairList minima = new PointPairList();
-                PointPairList maxima = new PointPairList();
-                PointPairList chuva = new PointPairList();
-                decimal total = 0;
-                foreach (DataRow d in ds.Tables["historico"].Rows)
-                {
-                    double x = new XDate((DateTime)d["data"]);
-                    minima.Add(x, (double)(decimal)d["tempMinima"]);
-                    maxima.Add(x, (double)(decimal)d["tempMaxima"]);
-                    chuva.Add(x, (double)(decimal)d["chuva"]);
-                    total += (decimal)d["chuva"];
-                }
-
-                GraphPane temp = preparar(grafTemperatura, "Temperatura (°C)");
-                temp.AddCurve("Máxima", maxima, Color.Red, SymbolType.Circle);
-                temp.AddCurve("Mínima", minima, Color.Blue, SymbolType.Circle);
-                GraphPane prec = preparar(grafChuva, "Chuva (mm) - total no período: " + total.ToString("0.0") + " mm");
-                prec.AddBar("Chuva", chuva, Color.SteelBlue);
-                grafTemperatura.AxisChange();
-                grafChuva.AxisChange();
-                pai.lblStatus.Text = "Concluído.";
-            }
-            catch (Exception)
-            {
-                pai.lblStatus.Text = "Não foi possível ler o histórico do clima.";
-            }
+            carregar();
             grafTemperatura.Invalidate();
             grafChuva.Invalidate();
             lblTitulo.Text = this.Text;
-            tp.Text = this.Text;
-            Cursor = Cursors.Default;
+        }
+
+        protected override void preencher()
+        {
+            Clima ws = new Clima();
+            DataSet ds = ws.historico(cidade, dtInicial.Value.Date, dtFinal.Value.Date);
+            ws.Dispose();
+            DataRow c = ds.Tables["cidade"].Rows[0];
+            this.Text = "Histórico do clima - " + c["nome"] + " (" + c["uf"] + ")";
+
+            PointPairList minima = new PointPairList();
+            PointPairList maxima = new PointPairList();
+            PointPairList chuva = new PointPairList();
+            decimal total = 0;
+            foreach (DataRow d in ds.Tables["historico"].Rows)
+            {
+                double x = new XDate((DateTime)d["data"]);
+                minima.Add(x, (double)(decimal)d["tempMinima"]);
+                maxima.Add(x, (double)(decimal)d["tempMaxima"]);
+                chuva.Add(x, (double)(decimal)d["chuva"]);
+                total += (decimal)d["chuva"];
+            }
+
+            GraphPane temp = preparar(grafTemperatura, "Temperatura (°C)");
+            temp.AddCurve("Máxima", maxima, Color.Red, SymbolType.Circle);
+            temp.AddCurve("Mínima", minima, Color.Blue, SymbolType.Circle);
+            GraphPane prec = preparar(grafChuva, "Chuva (mm) - total no período: " + total.ToString("0.0") + " mm");
+            prec.AddBar("Chuva", chuva, Color.SteelBlue);
+            grafTemperatura.AxisChange();
+            grafChuva.AxisChange();
         }
 
         private GraphPane preparar(ZedGraphControl grafico, string titulo)
@@ -136,7 +110,6 @@ namespace Estacao
             this.lblA = new System.Windows.Forms.Label();
             this.dtFinal = new System.Windows.Forms.DateTimePicker();
             this.btnVer = new System.Windows.Forms.Button();
-            this.lblTitulo = new System.Windows.Forms.Label();
             this.divisao = new System.Windows.Forms.SplitContainer();
             this.grafTemperatura = new ZedGraph.ZedGraphControl();
             this.grafChuva = new ZedGraph.ZedGraphControl();
@@ -200,11 +173,6 @@ namespace Estacao
             // 
             // lblTitulo
             // 
-            this.lblTitulo.BackColor = System.Drawing.Color.White;
-            this.lblTitulo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTitulo.Name = "lblTitulo";
-            this.lblTitulo.Size = new System.Drawing.Size(720, 24);
             this.lblTitulo.TabIndex = 4;
             this.lblTitulo.Text = "Histórico do clima";
             // 
@@ -233,36 +201,21 @@ namespace Estacao
             // 
             // frmClimaHistorico
             // 
-            this.Angle = 90;
+            this.falha = "Não foi possível ler o histórico do clima.";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(180, 205, 235);
-            this.BackColor1 = System.Drawing.Color.FromArgb(161, 193, 232);
-            this.BackColor2 = System.Drawing.Color.FromArgb(102, 144, 234);
             this.ClientSize = new System.Drawing.Size(720, 480);
-            this.Controls.Add(this.divisao);
-            this.Controls.Add(this.lblTitulo);
             this.Controls.Add(this.painelFiltro);
+            this.Controls.Add(this.divisao);
+            this.divisao.BringToFront();
             this.Name = "frmClimaHistorico";
             this.Text = "Histórico do clima";
-            this.Load += new System.EventHandler(this.frmClimaHistorico_Load);
-            this.Activated += new System.EventHandler(this.frmClimaHistorico_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmClimaHistorico_FormClosing);
             this.painelFiltro.ResumeLayout(false);
             this.painelFiltro.PerformLayout();
             this.divisao.Panel1.ResumeLayout(false);
             this.divisao.Panel2.ResumeLayout(false);
             this.divisao.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using Estacao.wsCommodityv3;
 
@@ -11,10 +10,8 @@ namespace Estacao
     /// as guarda em trava.xml, ao lado do programa; temMudanca diz se a cotação de hoje saiu de alguma
     /// das travas gravadas.
     /// </summary>
-    public class frmMonitor : GradientForm
+    public class frmMonitor : frmGrade
     {
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lblTitulo;
         private System.Windows.Forms.Panel painel;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
@@ -25,9 +22,6 @@ namespace Estacao
         private System.Windows.Forms.NumericUpDown txtMinimo;
         private System.Windows.Forms.NumericUpDown txtMaximo;
         private System.Windows.Forms.Button btnIncluir;
-        private SourceGrid.Grid grade;
-        private frmMain pai;
-        private Boot.UI.SimpleTabPage tp = new Boot.UI.SimpleTabPage();
         private DataTable travas = novaTabela();
         private DataTable commodities;
 
@@ -36,13 +30,8 @@ namespace Estacao
             InitializeComponent();
         }
 
-        private void frmMonitor_Load(object sender, EventArgs e)
+        protected override void abrir()
         {
-            pai = (frmMain)this.MdiParent;
-            tp.BackColor = Color.FromArgb(213, 226, 242);
-            tp.Name = "frmMonitor";
-            tp.Text = this.Text;
-            pai.adicionarTarefa(tp);
             pai.btnMonitorGravar.Enabled = pai.btnMonitorDesfazer.Enabled = pai.btnMonitorLimpar.Enabled = true;
             try
             {
@@ -60,14 +49,8 @@ namespace Estacao
             desfazer();
         }
 
-        private void frmMonitor_Activated(object sender, EventArgs e)
-        {
-            pai.ativarTarefa(tp);
-        }
-
         private void frmMonitor_FormClosing(object sender, FormClosingEventArgs e)
         {
-            pai.removerTarefa(tp);
             pai.btnMonitorGravar.Enabled = pai.btnMonitorDesfazer.Enabled = pai.btnMonitorLimpar.Enabled = false;
         }
 
@@ -183,21 +166,8 @@ namespace Estacao
         /// </summary>
         private void mostrar()
         {
-            grade.Redim(travas.Rows.Count + 1, 8);
-            grade[0, 0] = Planilha.celulaCabecalho("");
-            grade[0, 1] = Planilha.celulaCabecalho("Commodity");
-            grade[0, 2] = Planilha.celulaCabecalho("UF");
-            grade[0, 3] = Planilha.celulaCabecalho("Mínimo");
-            grade[0, 4] = Planilha.celulaCabecalho("Máximo");
-            grade[0, 5] = Planilha.celulaCabecalho("Hoje");
-            grade[0, 6] = Planilha.celulaCabecalho("Situação");
-            grade[0, 7] = Planilha.celulaCabecalho("");
-            grade.Columns[0].Width = 32;
-            grade.Columns[1].Width = 180;
-            grade.Columns[2].Width = 40;
-            for (int j = 3; j < 6; j++) grade.Columns[j].Width = 90;
-            grade.Columns[6].Width = 120;
-            grade.Columns[7].Width = 60;
+            cabecalho(travas.Rows.Count + 1, new string[] { "", "Commodity", "UF", "Mínimo", "Máximo", "Hoje", "Situação", "" },
+                new int[] { 32, 180, 40, 90, 90, 90, 120, 60 });
 
             SourceGrid.Cells.Controllers.CustomEvents clique = new SourceGrid.Cells.Controllers.CustomEvents();
             clique.MouseUp += remover_Click;
@@ -233,7 +203,6 @@ namespace Estacao
 
         private void InitializeComponent()
         {
-            this.lblTitulo = new System.Windows.Forms.Label();
             this.painel = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -244,7 +213,6 @@ namespace Estacao
             this.txtMinimo = new System.Windows.Forms.NumericUpDown();
             this.txtMaximo = new System.Windows.Forms.NumericUpDown();
             this.btnIncluir = new System.Windows.Forms.Button();
-            this.grade = new SourceGrid.Grid();
             this.painel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtMinimo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMaximo)).BeginInit();
@@ -252,12 +220,6 @@ namespace Estacao
             // 
             // lblTitulo
             // 
-            this.lblTitulo.BackColor = System.Drawing.Color.White;
-            this.lblTitulo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lblTitulo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTitulo.Name = "lblTitulo";
-            this.lblTitulo.Size = new System.Drawing.Size(640, 24);
-            this.lblTitulo.TabIndex = 0;
             this.lblTitulo.Text = "Trava de Mercado: avisa quando a cotação de hoje sai da faixa agendada";
             // 
             // painel
@@ -355,46 +317,23 @@ namespace Estacao
             // 
             // grade
             // 
-            this.grade.BackColor = System.Drawing.Color.Transparent;
-            this.grade.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grade.Name = "grade";
-            this.grade.OptimizeMode = SourceGrid.CellOptimizeMode.ForRows;
-            this.grade.SelectionMode = SourceGrid.GridSelectionMode.Row;
             this.grade.TabIndex = 2;
-            this.grade.TabStop = true;
-            this.grade.ToolTipText = "";
             // 
             // frmMonitor
             // 
-            this.Angle = 90;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(180, 205, 235);
-            this.BackColor1 = System.Drawing.Color.FromArgb(161, 193, 232);
-            this.BackColor2 = System.Drawing.Color.FromArgb(102, 144, 234);
             this.ClientSize = new System.Drawing.Size(640, 320);
-            this.Controls.Add(this.grade);
             this.Controls.Add(this.painel);
-            this.Controls.Add(this.lblTitulo);
+            this.lblTitulo.SendToBack();
             this.Name = "frmMonitor";
             this.Text = "Trava de Mercado";
-            this.Load += new System.EventHandler(this.frmMonitor_Load);
-            this.Activated += new System.EventHandler(this.frmMonitor_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMonitor_FormClosing);
             this.painel.ResumeLayout(false);
             this.painel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtMinimo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMaximo)).EndInit();
             this.ResumeLayout(false);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Specialized;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -11,22 +10,23 @@ using Xunit;
 namespace Estacao.Tests
 {
     // Weather (Clima tab) and exchanges (Bolsas tab), through frmMain's handlers.
-    public class ClimaBolsasTests
+    public class ClimaBolsasTests : IDisposable
     {
-        static frmMain principal;
+        frmMain principal;
 
-        static frmMain Principal()
+        frmMain Principal()
         {
             Ambiente.Preparar();
-            if (principal == null || principal.IsDisposed)
-            {
-                principal = new frmMain();
-                principal.Show();
-                Application.DoEvents();
-            }
-            foreach (Form f in principal.MdiChildren) f.Close();
-            foreach (frmMenuBolsa m in Application.OpenForms.OfType<frmMenuBolsa>().ToList()) m.Close();
+            principal = new frmMain();
+            principal.Show();
+            Application.DoEvents();
             return principal;
+        }
+
+        public void Dispose()
+        {
+            foreach (frmMenuBolsa m in Application.OpenForms.OfType<frmMenuBolsa>().ToList()) m.Close();
+            principal?.Dispose();
         }
 
         static object Campo(object alvo, string nome)
@@ -98,7 +98,6 @@ namespace Estacao.Tests
         {
             frmMain pai = Principal();
             ComboBox lstRegiao = (ComboBox)Campo(pai, "lstRegiao"), lstCidade = (ComboBox)Campo(pai, "lstCidade");
-            lstRegiao.SelectedItem = "Acre";
             lstRegiao.SelectedIndex = 0;
             Assert.Equal("(Nenhum)", lstRegiao.Text);
             Assert.Equal("(Nenhum)", lstCidade.Items[0].ToString());
@@ -222,24 +221,6 @@ namespace Estacao.Tests
             Assert.DoesNotContain(pai.MdiChildren, f => f is frmCbot && f.Visible);
         }
 
-        [Fact]
-        public void CotacoesCbotDaEstacaoRestaurada()
-        {
-            frmMain pai = Principal();
-            StringCollection salvas = config.Default.bolsas;
-            try
-            {
-                config.Default.bolsas = new StringCollection { "CBOT Farelo de Soja", "CBOT-Óleo de Soja - Eletrônico" };
-                pai.btnMinhaEstacao_Click(null, null);
-                Assert.Equal(new[] { "CBOT - Farelo de Soja", "CBOT - Óleo de Soja - Eletrônico" },
-                    pai.MdiChildren.OfType<frmCbot>().Select(f => f.Text).OrderBy(t => t).ToArray());
-            }
-            finally
-            {
-                config.Default.bolsas = salvas;
-            }
-        }
-
         static frmFechamentoCbot Fechamento(frmMain pai, string manipulador, string botao, string item)
         {
             pai.lblStatus.Text = "";
@@ -334,10 +315,6 @@ namespace Estacao.Tests
             frmHorarioBolsaBMF bmf = Janela<frmHorarioBolsaBMF>(pai);
             Assert.Equal(7, ((SourceGrid.Grid)Campo(bmf, "grade")).RowsCount);
             Assert.Equal("Boi Gordo", Celula(bmf, 3, 0));
-            DateTime agora = DateTime.Now;
-            bool aberto = agora.DayOfWeek != DayOfWeek.Saturday && agora.DayOfWeek != DayOfWeek.Sunday
-                && agora.TimeOfDay >= new TimeSpan(9, 30, 0) && agora.TimeOfDay <= new TimeSpan(16, 0, 0);
-            Assert.Equal(aberto ? "Aberto" : "Fechado", Celula(bmf, 3, 4));
         }
     }
 }

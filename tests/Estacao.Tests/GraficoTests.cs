@@ -54,7 +54,7 @@ namespace Estacao.Tests
         // Form.ActiveForm reads the window a window manager marks active; xvfb runs none, so the test marks it.
         static void Ativar(Form f)
         {
-            IntPtr d = XOpenDisplay(IntPtr.Zero), janela = f.Handle;
+            IntPtr d = XOpenDisplay(IntPtr.Zero), janela = f == null ? IntPtr.Zero : f.Handle;
             XChangeProperty(d, XDefaultRootWindow(d), XInternAtom(d, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref janela, 1);
             XCloseDisplay(d);
         }
@@ -163,6 +163,7 @@ namespace Estacao.Tests
                 string nome = grade[3, 1].Value.ToString().TrimEnd();
                 Ativar(main);
                 Chamar(agro, "chartClickEvent_Click", new SourceGrid.CellContext(new SourceGrid.Position(3, 11)), EventArgs.Empty);
+                Ativar(null);
                 frmGraficoPlus f = Graficos(main).Single();
                 Assert.Equal(DateTime.Today.AddYears(-1), f.planilha.getDataInicial().Date);
                 Chart g = Campo<Chart>(f, "grafico");
