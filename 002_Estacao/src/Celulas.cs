@@ -3,13 +3,13 @@ using System.Drawing;
 namespace Estacao
 {
     /// <summary>
-    /// Células e modelos de célula das grades novas (trava de mercado, dados históricos, mercado
-    /// atacadista, previsão do tempo, horários, CBOT).
+    /// Cell views of the market lock, historical data, wholesale market, forecast, trading hours and
+    /// CBOT grids.
     /// </summary>
     static class Celulas
     {
         /// <summary>
-        /// -1 vermelha (queda, abaixo da trava), 1 verde (alta, acima da trava), 0 nas cores de config.Default.
+        /// -1 red (a fall, or below the lock), 1 green (a rise, or above it), 0 in config.Default's cell colours.
         /// </summary>
         public static SourceGrid.Cells.Views.Cell modelo(int estado)
         {

@@ -399,7 +399,7 @@ namespace Estacao
             {
                 string nomeCommodity = (string)aCommodity[commodity];
                 string ufCommodity = (string)aUF[commodity];
-                string nomeCommodityUF = nomeCommodity.Equals("Dólar Comercial") ? "Dólar Comercial" : (nomeCommodity + " (" + ufCommodity + ")");
+                string nomeCommodityUF = nomeCommodity.Equals("Dólar (Comercial)") ? "Dólar Comercial" : (nomeCommodity + " (" + ufCommodity + ")");
 
                 // With Ambos, each commodity takes two adjacent columns, reais then dollars:
                 // commodity 0 uses 2 and 3, commodity 1 uses 4 and 5. Otherwise it takes the
@@ -448,9 +448,9 @@ namespace Estacao
                         }
 
                         string valorReal = "R$ " + l[1].ToString();
-                        // Dólar Comercial has no dollar-valued column of its own, so its dollar
+                        // Dólar (Comercial) has no dollar-valued column of its own, so its dollar
                         // cell is left empty.
-                        string valorDolar = nomeCommodity.Equals("Dólar Comercial") ? "" : ("US$ " + l[2].ToString());
+                        string valorDolar = nomeCommodity.Equals("Dólar (Comercial)") ? "" : ("US$ " + l[2].ToString());
 
                         SourceGrid.Cells.Cell cellReal = new SourceGrid.Cells.Cell(valorReal);
                         SourceGrid.Cells.Cell cellDolar = new SourceGrid.Cells.Cell(valorDolar);
@@ -615,7 +615,7 @@ namespace Estacao
             {
 
                 DataTable d = getDataSet().Tables[nSerie];
-                String cNome = ((string)aCommodity[nSerie]).Equals("Dólar Comercial") ? ((string)aCommodity[nSerie]) : ((string)aCommodity[nSerie] + "(" + (string)aUF[nSerie] + ")");
+                String cNome = ((string)aCommodity[nSerie]).Equals("Dólar (Comercial)") ? ((string)aCommodity[nSerie]) : ((string)aCommodity[nSerie] + "(" + (string)aUF[nSerie] + ")");
                 dotnetCHARTING.WinForms.Series sb = new dotnetCHARTING.WinForms.Series();
 
                 sb.Line.Width = 3;

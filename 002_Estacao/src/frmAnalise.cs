@@ -1,8 +1,8 @@
 namespace Estacao
 {
     /// <summary>
-    /// Análise de mercado do portal para o número Mercado (os botões da barra lateral). Uma janela
-    /// só, reaproveitada: frmMain troca Mercado e chama navegar.
+    /// The portal's analysis of market number Mercado (the side bar's buttons). frmMain keeps a single
+    /// window: it changes Mercado and calls navegar.
     /// </summary>
     public class frmAnalise : frmPagina
     {

@@ -3,8 +3,8 @@ using System;
 namespace Estacao
 {
     /// <summary>
-    /// Suporte Online do portal para assinantes, identificados pelo CPF das opções. Janela solta, fora
-    /// da área de trabalho.
+    /// The portal's online support for subscribers, identified by the CPF set in the options. Opens
+    /// outside the workspace.
     /// </summary>
     public class frmAtendimento : frmPagina
     {

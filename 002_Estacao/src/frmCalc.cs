@@ -7,8 +7,8 @@ using Estacao.wsCommodityv3;
 namespace Estacao
 {
     /// <summary>
-    /// AgroCalc: converte medidas rurais (peso e área) e moedas, com o dólar comercial do serviço de
-    /// cotações.
+    /// AgroCalc: converts farm weights and areas, and currencies at the commercial dollar rate read from
+    /// the quotes service.
     /// </summary>
     public class frmCalc : GradientForm
     {
@@ -32,7 +32,7 @@ namespace Estacao
             new[] { "Metro quadrado (m²)", "Hectare (10.000 m²)", "Alqueire paulista (2,42 ha)", "Alqueire mineiro (4,84 ha)", "Acre (0,4047 ha)" },
             new[] { "Real (R$)", "Dólar (US$)" } };
         /// <summary>
-        /// Quanto vale cada unidade na primeira da sua grandeza (kg, m², R$). O dólar fica 0 até ser lido.
+        /// Each unit's worth in the first unit of its quantity (kg, m², R$). The dollar stays 0 until it is read.
         /// </summary>
         private readonly double[][] fatores = {
             new[] { 1, 1000, 60, 15, 27.216, 25.4016, 0.453, 907.2 },
@@ -51,7 +51,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// A última cotação do dólar comercial (R$ por US$) dos últimos 30 dias.
+        /// R$ per US$: the last commercial dollar quote of the past 30 days.
         /// </summary>
         private void lerDolar()
         {
@@ -68,7 +68,7 @@ namespace Estacao
                 ws.Dispose();
                 DataRow ultima = dt.Rows[dt.Rows.Count - 1];
                 fatores[2][1] = Convert.ToDouble(ultima["valor"]);
-                lblCotacao.Text = "Dólar comercial: R$ " + fatores[2][1].ToString("#,##0.0000") + " em " + ((DateTime)ultima["data"]).ToString("dd/MM/yyyy");
+                lblCotacao.Text = "Dólar comercial: R$ " + fatores[2][1].ToString("#,##0.0000") + " em " + ultima["data"];
             }
             catch (Exception)
             {

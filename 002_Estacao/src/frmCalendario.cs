@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace Estacao
 {
     /// <summary>
-    /// Calendário de um mês por vez: o dia escolhido por extenso e a distância, em dias, de hoje.
-    /// A grade é de rótulos, pois o MonthCalendar do Mono não desenha os dias.
+    /// One month at a time: the chosen day highlighted and written out in full below the grid, today in
+    /// bold. The grid is made of labels, because Mono's MonthCalendar draws no days.
     /// </summary>
     public class frmCalendario : GradientForm
     {
@@ -41,7 +41,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Seis semanas a partir do domingo da semana do dia 1; os dias de fora do mês em cinza.
+        /// Six weeks from the Sunday of the 1st's week; days outside the month in grey.
         /// </summary>
         private void mostrarMes(DateTime primeiro)
         {
@@ -119,7 +119,7 @@ namespace Estacao
             this.btnProximo.Text = ">";
             this.btnProximo.Click += new System.EventHandler(this.btnProximo_Click);
             // 
-            // grade: a linha dos dias da semana e seis semanas
+            // grade: the weekday names, then six weeks
             // 
             this.grade.BackColor = System.Drawing.Color.White;
             this.grade.ColumnCount = 7;

@@ -7,15 +7,15 @@ using Estacao.wsFuturos;
 namespace Estacao
 {
     /// <summary>
-    /// Cotações da Bolsa de Chicago (10 minutos de atraso) de um commodity. Códigos 0 a 4 e 10:
-    /// pregão viva voz; 5 a 9 e 11: pregão eletrônico.
+    /// Chicago Board of Trade quotes of one commodity, 10 minutes delayed, read again every minute.
+    /// Codes 0 to 4 and 10: open outcry; 5 to 9 and 11: electronic trading.
     /// </summary>
     public class frmCbot : frmGrade
     {
         private System.Windows.Forms.Label lblInfo;
         private System.Windows.Forms.Timer timer;
         /// <summary>
-        /// Nome de cada código, como config.Default.bolsas o guarda depois de "CBOT" e um separador.
+        /// The name of each code, as config.Default.bolsas stores it after "CBOT" and a separator.
         /// </summary>
         public static readonly string[] nomes = { "Etanol", "Farelo de Soja", "Milho", "Óleo de Soja", "Soja",
             "Etanol - Eletrônico", "Farelo de Soja - Eletrônico", "Milho - Eletrônico", "Óleo de Soja - Eletrônico", "Soja - Eletrônico",
@@ -35,7 +35,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Verdadeiro quando o serviço tem cotações do commodity.
+        /// True when the service has quotes for the commodity; reads them if they are not read yet.
         /// </summary>
         public bool temMercado
         {
@@ -46,9 +46,6 @@ namespace Estacao
             }
         }
 
-        /// <summary>
-        /// Código do nome, ou -1 quando não há.
-        /// </summary>
         public int getCommodity(string nome)
         {
             return Array.IndexOf(nomes, nome);

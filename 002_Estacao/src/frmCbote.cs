@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Menu suspenso: Bolsa de Chicago (pregão eletrônico).
-    /// </summary>
     public class frmCbote : frmMenuBolsa
     {
         public frmCbote()

@@ -5,12 +5,12 @@ using Estacao.wsClima;
 namespace Estacao
 {
     /// <summary>
-    /// Previsão do tempo (chuva, temperatura e umidade do ar) de uma cidade.
+    /// A city's weather forecast, one column per day.
     /// </summary>
     public class frmClima : frmGrade
     {
         /// <summary>
-        /// "código da cidade-UF". Vazio, Exibir usa a cidade salva em config.Default.climaCidade.
+        /// "<city code>-<UF>". When empty, Exibir takes the city saved in config.Default.climaCidade.
         /// </summary>
         public string cidade;
 
@@ -24,9 +24,6 @@ namespace Estacao
             Exibir();
         }
 
-        /// <summary>
-        /// Lê a previsão de cidade e monta a grade: uma coluna por dia.
-        /// </summary>
         public void Exibir()
         {
             if (cidade == null || cidade.Equals(""))

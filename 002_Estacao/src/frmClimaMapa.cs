@@ -2,10 +2,6 @@ using System;
 
 namespace Estacao
 {
-    /// <summary>
-    /// Mapa do clima de uma região (BR, CO, NE, NO, SE, SU) e tipo (prec, sat, tmin, tmax),
-    /// imagem lida do portal.
-    /// </summary>
     public class frmClimaMapa : frmImagem
     {
         public string regiao;

@@ -5,8 +5,8 @@ using Estacao.wsCommodityv3;
 namespace Estacao
 {
     /// <summary>
-    /// Cotações do mercado atacadista de bovinos, suínos e aves: a última de cada produto, a anterior
-    /// e a variação entre elas.
+    /// Wholesale quotes of cattle, pigs and poultry: each product's last quote, the one before it and
+    /// the change between them.
     /// </summary>
     public class frmCotacaoMercadoAtacadista : frmGrade
     {
@@ -24,8 +24,8 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Os produtos de cada grupo (bovinos, suínos, aves) sob uma linha com o nome do grupo; a
-        /// variação vermelha em queda, verde em alta.
+        /// Each group's products (cattle, pigs, poultry) under a row with the group's name; the change
+        /// red when falling, green when rising.
         /// </summary>
         private void mostrar(DataSet ds)
         {

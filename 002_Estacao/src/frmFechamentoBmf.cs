@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Menu suspenso: Fechamento da Bolsa de Mercadorias e Futuros.
-    /// </summary>
     public class frmFechamentoBmf : frmMenuBolsa
     {
         public frmFechamentoBmf()

@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Menu suspenso: Fechamento da Bolsa de Chicago (CBOT).
-    /// </summary>
     public class frmFechamentoChicago : frmMenuBolsa
     {
         public frmFechamentoChicago()

@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Menu suspenso: Fechamento da Bolsa de Londres (Liffe).
-    /// </summary>
     public class frmFechamentoLondres : frmMenuBolsa
     {
         public frmFechamentoLondres()

@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Menu suspenso: Fechamento da Bolsa de Nova York (NYBOT).
-    /// </summary>
     public class frmFechamentoNy : frmMenuBolsa
     {
         public frmFechamentoNy()

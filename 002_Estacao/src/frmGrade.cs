@@ -1,7 +1,7 @@
 namespace Estacao
 {
     /// <summary>
-    /// Janela de tarefa com uma grade sob o título.
+    /// A task window with a grid under its title.
     /// </summary>
     public abstract class frmGrade : frmTarefa
     {
@@ -13,7 +13,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Dá à grade linhas linhas (a de títulos incluída) e as colunas de titulos, com as larguras.
+        /// linhas counts the title row; one column per title, with its width.
         /// </summary>
         protected void cabecalho(int linhas, string[] titulos, int[] larguras)
         {

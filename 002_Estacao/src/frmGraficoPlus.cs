@@ -36,6 +36,7 @@ namespace Estacao
         {
             Cursor = Cursors.WaitCursor;
             pai = (frmMain)MdiParent;
+            pai.MdiChildActivate += pai_MdiChildActivate;
             if (Text == "")
                 Text = "Gráfico " + string.Join(", ", (string[])planilha.getCommodities().ToArray(typeof(string)));
             tp.BackColor = Color.FromArgb(213, 226, 242);
@@ -163,15 +164,16 @@ namespace Estacao
             pai.btnGraficoPainelPlanilha.Enabled = habilitar;
         }
 
+        // Mono raises no Deactivate when another child is activated from the task bar, so the parent's
+        // MdiChildActivate decides.
+        private void pai_MdiChildActivate(object sender, EventArgs e)
+        {
+            habilitarBotoes(pai.ActiveMdiChild is frmGraficoPlus);
+        }
+
         private void frmGraficoPlus_Activated(object sender, EventArgs e)
         {
             pai.ativarTarefa(tp);
-            habilitarBotoes(true);
-        }
-
-        private void frmGraficoPlus_Deactivate(object sender, EventArgs e)
-        {
-            habilitarBotoes(false);
         }
 
         private void frmGraficoPlus_FormClosing(object sender, FormClosingEventArgs e)
@@ -181,6 +183,7 @@ namespace Estacao
 
         private void frmGraficoPlus_FormClosed(object sender, FormClosedEventArgs e)
         {
+            pai.MdiChildActivate -= pai_MdiChildActivate;
             habilitarBotoes(pai.ActiveMdiChild != this && pai.ActiveMdiChild is frmGraficoPlus);
         }
 
@@ -240,7 +243,6 @@ namespace Estacao
             this.Text = "";
             this.Load += new System.EventHandler(this.frmGraficoPlus_Load);
             this.Activated += new System.EventHandler(this.frmGraficoPlus_Activated);
-            this.Deactivate += new System.EventHandler(this.frmGraficoPlus_Deactivate);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGraficoPlus_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmGraficoPlus_FormClosed);
             this.divisao.Panel1.ResumeLayout(false);

@@ -1,7 +1,7 @@
 namespace Estacao
 {
     /// <summary>
-    /// Página inicial do portal (botão Início da barra lateral).
+    /// The portal's home page (the side bar's Início button).
     /// </summary>
     public class frmHomePage : frmPagina
     {

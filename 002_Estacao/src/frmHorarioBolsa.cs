@@ -4,7 +4,7 @@ using Estacao.wsFuturos;
 namespace Estacao
 {
     /// <summary>
-    /// Horários de negociação de uma bolsa (bolsa: "CBOT" ou "BMF"), com a situação de cada pregão.
+    /// Trading hours of one exchange (bolsa: "CBOT" or "BMF"), with whether each session is open.
     /// </summary>
     public class frmHorarioBolsa : frmGrade
     {

@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Horários de negociação da Bolsa de Mercadorias e Futuros.
-    /// </summary>
     public class frmHorarioBolsaBMF : frmHorarioBolsa
     {
         public frmHorarioBolsaBMF()

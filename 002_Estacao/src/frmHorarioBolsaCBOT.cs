@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Horários de negociação da Bolsa de Chicago.
-    /// </summary>
     public class frmHorarioBolsaCBOT : frmHorarioBolsa
     {
         public frmHorarioBolsaCBOT()

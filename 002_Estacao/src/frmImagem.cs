@@ -4,8 +4,8 @@ using System.IO;
 namespace Estacao
 {
     /// <summary>
-    /// Janela de uma imagem do portal (os mapas): a imagem de caminho() sob o título titulo(), com a
-    /// aba de tarefa; falha vai para a barra de status quando a imagem não vem.
+    /// An image of the portal (the maps) at caminho(), under the title titulo(); when it cannot be read,
+    /// falha goes to the status bar.
     /// </summary>
     public abstract class frmImagem : frmTarefa
     {

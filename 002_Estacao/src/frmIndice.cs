@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Índices financeiros, página do portal.
-    /// </summary>
     public class frmIndice : frmPagina
     {
         public frmIndice()

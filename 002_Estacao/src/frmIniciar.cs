@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Estacao
 {
     /// <summary>
-    /// Menu suspenso do botão Iniciar: as ações da janela principal.
+    /// Popup menu of the ribbon's start button.
     /// </summary>
     public class frmIniciar : GradientForm
     {

@@ -603,7 +603,7 @@ namespace Estacao
                         btnAlgodao_Click(null, null);
                         break;
                     case Keys.F10:
-                        btnAlgodao_Click(null, null);
+                        btnTrigo_Click(null, null);
                         break;
                 }
             }

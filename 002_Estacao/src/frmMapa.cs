@@ -1,8 +1,5 @@
 namespace Estacao
 {
-    /// <summary>
-    /// Mapa rodoviário de um estado, imagem lida do portal.
-    /// </summary>
     public class frmMapa : frmImagem
     {
         public string uf;

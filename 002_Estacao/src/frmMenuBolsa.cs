@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace Estacao
 {
     /// <summary>
-    /// Menu suspenso dos botões da aba Bolsas: um item por commodity; o item abre o fechamento
-    /// (frmFechamentoCbot) ou as cotações da CBOT (frmCbot) do seu código numa janela filha de pai.
+    /// Popup menu of the Bolsas tab's buttons, one item per commodity. An item opens its code's closing
+    /// (frmFechamentoCbot) or CBOT quotes (frmCbot) in a child window of pai.
     /// </summary>
     public class frmMenuBolsa : GradientForm
     {

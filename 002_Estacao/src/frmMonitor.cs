@@ -6,9 +6,8 @@ using Estacao.wsCommodityv3;
 namespace Estacao
 {
     /// <summary>
-    /// Trava de mercado: as travas de preço (commodity, UF, mínimo e máximo) que o usuário agenda. gravar
-    /// as guarda em trava.xml, ao lado do programa; temMudanca diz se a cotação de hoje saiu de alguma
-    /// das travas gravadas.
+    /// Market lock: the price locks (commodity, UF, minimum and maximum) the user sets. gravar saves them
+    /// in trava.xml beside the program; temMudanca tells whether today's quote has left any saved lock.
     /// </summary>
     public class frmMonitor : frmGrade
     {
@@ -79,7 +78,7 @@ namespace Estacao
             }
             catch (System.IO.IOException)
             {
-                // Nenhuma trava gravada ainda.
+                // No lock saved yet.
             }
             return dt;
         }
@@ -93,7 +92,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// -1 abaixo do mínimo, 1 acima do máximo, 0 dentro da trava ou sem cotação.
+        /// -1 below the minimum, 1 above the maximum, 0 within the lock or with no quote.
         /// </summary>
         private static int situacao(decimal valor, decimal minimo, decimal maximo)
         {
@@ -102,7 +101,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Roda fora da thread da interface: lê só o arquivo e o serviço, nunca os controles.
+        /// Runs off the UI thread: it reads only the file and the service, never the controls.
         /// </summary>
         public bool temMudanca()
         {
@@ -162,7 +161,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Uma linha por trava, com a cotação de hoje: vermelha abaixo do mínimo, verde acima do máximo.
+        /// One row per lock with today's quote: red below the minimum, green above the maximum.
         /// </summary>
         private void mostrar()
         {

@@ -7,9 +7,8 @@ using Estacao.wsNoticia;
 namespace Estacao
 {
     /// <summary>
-    /// Notícias do período e da editoria (Secao 0 = todas), ou as que contêm o texto quando há um,
-    /// paginadas pelas listas de página e de linhas por página da fita; a notícia escolhida é lida
-    /// abaixo da lista.
+    /// News of the period and section (Secao 0 is every section), only those holding the text when there
+    /// is one, paged by the ribbon's page and rows-per-page lists; the chosen item is read below the list.
     /// </summary>
     public class frmNoticias : GradientForm
     {
@@ -73,7 +72,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Texto vazio lista por editoria e período.
+        /// An empty text lists by section and period alone.
         /// </summary>
         public void setTexto(string novoTexto)
         {

@@ -1,7 +1,7 @@
 namespace Estacao
 {
     /// <summary>
-    /// O que vê quem não assina o Research: a apresentação do serviço, página do portal.
+    /// What a user without the Research subscription sees: the portal's presentation of the service.
     /// </summary>
     public class frmPadraoResearch : frmPagina
     {

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace Estacao
 {
     /// <summary>
-    /// Janela de uma página do portal: o navegador no endereço de caminho() e, dentro da área de
-    /// trabalho, a aba de tarefa. Ao abrir navega, se ninguém chamou navegar antes.
+    /// A page of the portal at caminho(), with a task tab when it is inside the workspace. Load
+    /// navigates only if navegar was not called before.
     /// </summary>
     public abstract class frmPagina : GradientForm
     {

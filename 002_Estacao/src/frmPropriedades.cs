@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace Estacao
 {
     /// <summary>
-    /// Opções: cores e fontes das planilhas, o aspecto inicial dos gráficos, o cache e o CPF do assinante,
-    /// guardados em config.
+    /// Options: the sheets' colours and fonts, the charts' initial look, the cache and the subscriber's
+    /// CPF, saved in config.
     /// </summary>
     public class frmPropriedades : GradientForm
     {
@@ -110,7 +110,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Uma linha da aba Planilhas: o nome do estilo, a amostra e os botões que a mudam.
+        /// A row of the Planilhas tab: the style's name, its sample and the buttons that change it.
         /// </summary>
         private void linha(Label amostra, string nome, string texto, int y)
         {

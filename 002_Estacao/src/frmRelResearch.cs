@@ -5,8 +5,8 @@ using Estacao.wsCommodityv3;
 namespace Estacao
 {
     /// <summary>
-    /// Planilha de dados históricos do Research: a série escolhida na aba Research (LstTipoDados,
-    /// lstRelatorios e lstRelatoriosSub de frmMain) quando a janela abre.
+    /// Research historical data: the series chosen on the Research tab (frmMain's LstTipoDados,
+    /// lstRelatorios and lstRelatoriosSub) when the window opens.
     /// </summary>
     public class frmRelResearch : frmGrade
     {
@@ -31,8 +31,8 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Uma linha por período, com a variação sobre o anterior (vermelha em queda, verde em alta), e
-        /// abaixo a mínima, a máxima e a média da série.
+        /// One row per period with the change from the one before (red when falling, green when rising),
+        /// then the series' minimum, maximum and mean.
         /// </summary>
         private void mostrar(DataSet ds)
         {

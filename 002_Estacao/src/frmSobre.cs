@@ -4,9 +4,6 @@ using System.Windows.Forms;
 
 namespace Estacao
 {
-    /// <summary>
-    /// Sobre a Estação: nome e versão lidos do assembly do programa.
-    /// </summary>
     public class frmSobre : GradientForm
     {
         private System.ComponentModel.IContainer components = null;

@@ -5,8 +5,7 @@ using System.Windows.Forms;
 namespace Estacao
 {
     /// <summary>
-    /// Janela da área de trabalho com o título lblTitulo e a aba de tarefa, que leva o texto da janela:
-    /// adicionada ao abrir, ativada com a janela, removida ao fechar.
+    /// A workspace window with a title (lblTitulo) and a task tab that follows the window's Text.
     /// </summary>
     public abstract class frmTarefa : GradientForm
     {
@@ -47,16 +46,13 @@ namespace Estacao
         }
 
         /// <summary>
-        /// O que a janela faz ao abrir, depois de registrar a aba: carregar, se não sobreposto.
+        /// Runs on Load, after the task tab is added.
         /// </summary>
         protected virtual void abrir()
         {
             carregar();
         }
 
-        /// <summary>
-        /// preencher com o cursor de espera; na barra de status "Concluído.", ou falha se preencher falhou.
-        /// </summary>
         protected void carregar()
         {
             Cursor = Cursors.WaitCursor;
@@ -73,7 +69,7 @@ namespace Estacao
         }
 
         /// <summary>
-        /// Lê os dados do serviço e os mostra.
+        /// Reads the service and fills the window; any exception shows falha on the status bar.
         /// </summary>
         protected virtual void preencher()
         {
@@ -92,6 +88,7 @@ namespace Estacao
             this.lblTitulo.Name = "lblTitulo";
             this.lblTitulo.Size = new System.Drawing.Size(640, 24);
             this.lblTitulo.TabIndex = 0;
+            this.lblTitulo.UseMnemonic = false;
             // 
             // frmTarefa
             // 

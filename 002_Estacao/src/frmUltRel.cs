@@ -3,8 +3,8 @@ using System;
 namespace Estacao
 {
     /// <summary>
-    /// Últimos relatórios do Research, do período e da palavra-chave da aba Research
-    /// (dateTimePicker3, dateTimePicker4 e textBox2 de frmMain). Um período de um dia pede os mais recentes.
+    /// The latest Research reports of the Research tab's period and keyword (frmMain's dateTimePicker3,
+    /// dateTimePicker4 and textBox2). A one-day period asks for the most recent ones.
     /// </summary>
     public class frmUltRel : frmPagina
     {

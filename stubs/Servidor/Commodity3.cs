@@ -36,14 +36,14 @@ namespace Servidor
             var ds = new DataSet("cotacoes");
             DataTable dt = ds.Tables.Add("cotacao");
             // Column 1 is always the quote in reais and column 2 the one in dollars; "valor" is the one asked for.
-            dt.Columns.Add("data", typeof(DateTime));
+            dt.Columns.Add("data", typeof(string));
             dt.Columns.Add(emDolar ? "valorReal" : "valor", typeof(decimal));
             dt.Columns.Add(emDolar ? "valor" : "valorDolar", typeof(decimal));
             var reais = Dados.Serie(com.nome, com.uf, false);
             var dolares = Dados.Serie(com.nome, com.uf, true);
             for (int i = 0; i < reais.Count; i++)
                 if (reais[i].Key >= per.dataInicial.Date && reais[i].Key <= per.dataFinal)
-                    dt.Rows.Add(reais[i].Key, reais[i].Value, dolares[i].Value);
+                    dt.Rows.Add(reais[i].Key.ToString("dd/MM/yyyy"), reais[i].Value, dolares[i].Value);
             return ds;
         }
 
@@ -63,7 +63,7 @@ namespace Servidor
                 var serie = Dados.Serie(c[0], uf, false);
                 DataRow linha = dt.NewRow();
                 linha[0] = c[0].Replace(" (Máxima)", "");
-                linha[1] = serie.Where(p => p.Key <= hoje).Select(p => p.Key.ToString("dd/MM/yyyy")).LastOrDefault() ?? "";
+                linha[1] = serie.Select(p => p.Key.ToString("dd/MM/yyyy")).LastOrDefault() ?? "";
                 for (int i = 0; i < dias.Length; i++) linha[2 + i] = Dados.Cotacao(serie, dias[i]);
                 dt.Rows.Add(linha);
             }

@@ -24,9 +24,9 @@ namespace Servidor
             var ds = new DataSet("futuros");
             DataTable dt = ds.Tables.Add("futuro");
             dt.Columns.Add("contrato", typeof(string));
-            dt.Columns.Add("dataUltimo", typeof(DateTime));
+            dt.Columns.Add("dataUltimo", typeof(string));
             dt.Columns.Add("valorUltimo", typeof(decimal));
-            dt.Columns.Add("dataAnterior", typeof(DateTime));
+            dt.Columns.Add("dataAnterior", typeof(string));
             dt.Columns.Add("valorAnterior", typeof(decimal));
             dt.Columns.Add("variacao", typeof(decimal));
             dt.Columns.Add("diferenca", typeof(decimal));
@@ -35,7 +35,7 @@ namespace Servidor
             foreach (string[] f in Dados.Ler("futuros.csv").Where(f => f[0] == id.ToString()))
             {
                 decimal vUlt = Dados.Numero(f[ultimo]), vAnt = Dados.Numero(f[anterior]);
-                dt.Rows.Add(f[1], Dados.Data(cabecalho[ultimo]), vUlt, Dados.Data(cabecalho[anterior]), vAnt,
+                dt.Rows.Add(f[1], Dados.Data(cabecalho[ultimo]).ToString("dd/MM/yyyy"), vUlt, Dados.Data(cabecalho[anterior]).ToString("dd/MM/yyyy"), vAnt,
                     Math.Round((vUlt / vAnt - 1) * 100, 2), vUlt - vAnt);
             }
             return ds;

@@ -28,7 +28,7 @@ namespace Servidor
             string[] m = Dados.Ler("cbot.csv").FirstOrDefault(c => c[0] == commodity.ToString());
             if (m == null) return ds;
             List<string[]> sessoes = Dados.Ler("horarios.csv").Where(h => h[0] == "CBOT" && h[1] == m[1] && h[2] == m[2]).ToList();
-            DateTime agora = DateTime.Now.AddMinutes(-10), pregao = agora.Date.AddDays(1);
+            DateTime agora = Dados.AgoraEmBrasilia().AddMinutes(-10), pregao = agora.Date.AddDays(1);
             while (!DiaUtil(pregao) || sessoes.Min(s => Sessao(pregao, s)[0]) > agora) pregao = pregao.AddDays(-1);
 
             // Contract, previous settlement and, when the data has it, the settlement the session ends at.
@@ -92,7 +92,7 @@ namespace Servidor
             dt.Columns.Add("abertura", typeof(string));
             dt.Columns.Add("encerramento", typeof(string));
             dt.Columns.Add("situacao", typeof(string));
-            DateTime agora = DateTime.Now;
+            DateTime agora = Dados.AgoraEmBrasilia();
             foreach (string[] h in Dados.Ler("horarios.csv").Where(h => h[0] == bolsa))
             {
                 bool aberto = new[] { agora.Date, agora.Date.AddDays(1) }.Any(d => DiaUtil(d) && Sessao(d, h)[0] <= agora && agora <= Sessao(d, h)[1]);

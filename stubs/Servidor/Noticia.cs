@@ -15,11 +15,6 @@ namespace Servidor
         int paginaAtual = 1, linhasPorPagina = 25, numeroLinhas, id;
         string[] noticia;
 
-        static DateTime Data(string[] n)
-        {
-            return DateTime.Today.AddDays(-int.Parse(n[2])) + TimeSpan.Parse(n[3], CultureInfo.InvariantCulture);
-        }
-
         // Section 0 is every section; the period counts whole days; the text is sought in the title and
         // the body, case and accents ignored. Newest first; the answer is the current page.
         DataSet listar(int iSecao, DateTime dataInicial, DateTime dataFinal, string texto)
@@ -28,9 +23,9 @@ namespace Servidor
             const CompareOptions op = CompareOptions.IgnoreCase | CompareOptions.IgnoreNonSpace;
             var lista = Dados.Ler("noticias.csv")
                 .Where(n => iSecao == 0 || n[1] == iSecao.ToString())
-                .Where(n => Data(n).Date >= dataInicial.Date && Data(n).Date <= dataFinal.Date)
+                .Where(n => Dados.DataNoticia(n).Date >= dataInicial.Date && Dados.DataNoticia(n).Date <= dataFinal.Date)
                 .Where(n => texto == null || ci.IndexOf(n[4], texto, op) >= 0 || ci.IndexOf(n[5], texto, op) >= 0)
-                .OrderByDescending(Data).ToList();
+                .OrderByDescending(Dados.DataNoticia).ToList();
             numeroLinhas = lista.Count;
             var ds = new DataSet("noticias");
             DataTable dt = ds.Tables.Add("noticia");
@@ -39,7 +34,7 @@ namespace Servidor
             dt.Columns.Add("secao", typeof(string));
             dt.Columns.Add("titulo", typeof(string));
             foreach (string[] n in lista.Skip((paginaAtual - 1) * linhasPorPagina).Take(linhasPorPagina))
-                dt.Rows.Add(int.Parse(n[0]), Data(n), secoes[int.Parse(n[1])], n[4]);
+                dt.Rows.Add(int.Parse(n[0]), Dados.DataNoticia(n), secoes[int.Parse(n[1])], n[4]);
             return ds;
         }
 
@@ -96,7 +91,7 @@ namespace Servidor
 
         public DateTime getData()
         {
-            return noticia == null ? DateTime.MinValue : Data(noticia);
+            return noticia == null ? DateTime.MinValue : Dados.DataNoticia(noticia);
         }
 
         public string getNomeSecao()

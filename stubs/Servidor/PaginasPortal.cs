@@ -28,7 +28,7 @@ namespace Servidor
             var corpo = new StringBuilder("<h2>Cotações</h2><table><tr><th>Commodity</th><th>Data</th><th>Último</th><th>Variação</th></tr>");
             foreach (string[] c in Dados.Commodities().GroupBy(c => c[0]).Select(g => g.First()))
             {
-                var serie = Dados.Serie(c[0], c[2], false).Where(p => p.Key <= DateTime.Today).ToList();
+                var serie = Dados.Serie(c[0], c[2], false);
                 var ultima = serie[serie.Count - 1];
                 decimal anterior = serie[serie.Count - 2].Value;
                 corpo.Append("<tr><td>" + c[0] + (c[2] == "" ? "" : " (" + c[2] + ")") + "</td><td>" + ultima.Key.ToString("dd/MM/yyyy") +
@@ -36,8 +36,8 @@ namespace Servidor
                              ((ultima.Value / anterior - 1) * 100).ToString("+0.00;-0.00;0.00", br) + "%</td></tr>");
             }
             corpo.Append("</table><h2>Últimas notícias</h2><ul>");
-            foreach (string[] n in Dados.Ler("noticias.csv").OrderBy(n => int.Parse(n[2])).ThenByDescending(n => n[3]).Take(5))
-                corpo.Append("<li>" + DateTime.Today.AddDays(-int.Parse(n[2])).ToString("dd/MM/yyyy") + " " + n[3] + " - " + n[4] + "</li>");
+            foreach (string[] n in Dados.Ler("noticias.csv").OrderByDescending(Dados.DataNoticia).Take(5))
+                corpo.Append("<li>" + Dados.DataNoticia(n).ToString("dd/MM/yyyy HH:mm") + " - " + n[4] + "</li>");
             return Html("Portal do Agronegócio", corpo + "</ul>", out tipo);
         }
 
@@ -50,7 +50,7 @@ namespace Servidor
             var corpo = new StringBuilder(cpf == "" ? "<p>Informe o CPF do assinante nas Opções (Ctrl+O) para ser atendido.</p>"
                                                     : "<p>Assinante: CPF " + System.Net.WebUtility.HtmlEncode(cpf) + "</p>");
             corpo.Append("<table><tr><th>Canal</th><th>Contato</th><th>Horário</th><th>Situação</th></tr>");
-            DateTime agora = DateTime.Now;
+            DateTime agora = Dados.AgoraEmBrasilia();
             foreach (string[] c in Dados.Ler("atendimento.csv"))
             {
                 int de = int.Parse(c[1].Split('-')[0]), ate = int.Parse(c[1].Split('-')[1]);

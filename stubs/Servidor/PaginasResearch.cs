@@ -29,7 +29,7 @@ namespace Servidor
 
         static string Quando(string data)
         {
-            return DateTime.ParseExact(data, "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture).ToString("dd/MM/yyyy HH:mm");
+            return Dados.Data(data).ToString("dd/MM/yyyy HH:mm");
         }
 
         // analise.asp?mercado=N: the latest analysis of market N, then the earlier ones.

@@ -43,6 +43,12 @@ namespace Estacao.Tests
             }
         }
 
+        // The days the server stand-in moves a data file's dates forward: the whole weeks passed since its last date.
+        public static int Deslocamento(DateTime ultima)
+        {
+            return Math.Max(0, (DateTime.Today - ultima).Days / 7 * 7);
+        }
+
         static bool Atende()
         {
             try { using (var c = new TcpClient()) { c.Connect(IPAddress.Loopback, Porta); return true; } }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using dotnetCHARTING.WinForms;
 using Xunit;
 
 namespace Estacao.Tests
@@ -150,15 +151,17 @@ namespace Estacao.Tests
             Chamar(pai, "btnHistorico_Click", null, EventArgs.Empty);
             frmClimaHistorico historico = Janela<frmClimaHistorico>(pai);
             Assert.Equal("Histórico do clima - Sorriso (MT)", historico.Text);
-            ZedGraph.GraphPane temperatura = ((ZedGraph.ZedGraphControl)Campo(historico, "grafTemperatura")).GraphPane;
-            ZedGraph.GraphPane chuva = ((ZedGraph.ZedGraphControl)Campo(historico, "grafChuva")).GraphPane;
+            Chart temperatura = (Chart)Campo(historico, "grafTemperatura");
+            Chart chuva = (Chart)Campo(historico, "grafChuva");
             DataTable dias = new wsClima.Clima().historico("42-MT", DateTime.Today.AddDays(-30), DateTime.Today).Tables["historico"];
             Assert.Equal(31, dias.Rows.Count);
-            Assert.Equal(new[] { "Máxima", "Mínima" }, temperatura.CurveList.Select(c => c.Label.Text).ToArray());
-            Assert.Equal(31, temperatura.CurveList[0].Points.Count);
-            Assert.Equal((double)(decimal)dias.Rows[30]["tempMaxima"], temperatura.CurveList[0].Points[30].Y);
+            Assert.Equal(new[] { "Máxima", "Mínima" }, temperatura.SeriesCollection.Select(s => s.Name).ToArray());
+            Assert.Equal(31, temperatura.SeriesCollection[0].Elements.Count);
+            Assert.Equal((double)(decimal)dias.Rows[30]["tempMaxima"], temperatura.SeriesCollection[0].Elements[30].YValue);
+            Assert.Equal(SeriesType.Bar, chuva.Type);
+            Assert.Equal(dias.Rows.Cast<DataRow>().Select(d => (double)(decimal)d["chuva"]), chuva.SeriesCollection.Single().Elements.Select(e => e.YValue));
             decimal total = dias.Rows.Cast<DataRow>().Sum(d => (decimal)d["chuva"]);
-            Assert.Equal("Chuva (mm) - total no período: " + total.ToString("0.0") + " mm", chuva.Title.Text);
+            Assert.Equal("Chuva (mm) - total no período: " + total.ToString("0.0") + " mm", chuva.Title);
         }
 
         [Fact]
@@ -251,6 +254,9 @@ namespace Estacao.Tests
                 DataTable dt = ws.listar().Tables[0];
                 Assert.Equal(dt.Rows.Count + 1, ((SourceGrid.Grid)Campo(fech, "grade")).RowsCount);
                 Assert.Equal(dt.Rows[0]["contrato"].ToString(), Celula(fech, 1, 1));
+                // The last closing, a plain date of the last seven days.
+                Assert.InRange(DateTime.ParseExact(Celula(fech, 1, 2), "dd/MM/yyyy", null), DateTime.Today.AddDays(-6), DateTime.Today);
+                Assert.Equal("Data: " + Celula(fech, 1, 2), ((Label)Campo(fech, "lblData")).Text);
                 fech.Close();
             }
         }
@@ -315,6 +321,12 @@ namespace Estacao.Tests
             frmHorarioBolsaBMF bmf = Janela<frmHorarioBolsaBMF>(pai);
             Assert.Equal(7, ((SourceGrid.Grid)Campo(bmf, "grade")).RowsCount);
             Assert.Equal("Boi Gordo", Celula(bmf, 3, 0));
+            // Open or closed by the session's hours in Brasília time.
+            DateTime agora = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(DateTime.UtcNow, "America/Sao_Paulo");
+            bool util = agora.DayOfWeek != DayOfWeek.Saturday && agora.DayOfWeek != DayOfWeek.Sunday;
+            for (int li = 1; li < 7; li++)
+                Assert.Equal(util && TimeSpan.Parse(Celula(bmf, li, 2)) <= agora.TimeOfDay && agora.TimeOfDay <= TimeSpan.Parse(Celula(bmf, li, 3)) ? "Aberto" : "Fechado",
+                             Celula(bmf, li, 4));
         }
     }
 }

@@ -180,6 +180,8 @@ namespace Estacao.Tests
             Usar(main =>
             {
                 Assert.False(main.grupoGrafico.Enabled);
+                var agro = new frmAgroresumo { MdiParent = main };
+                agro.Show();
                 var p = new Planilha();
                 p.addCommodity("Soja", "PR");
                 p.setDataInicial(DateTime.Today.AddMonths(-2));
@@ -209,12 +211,15 @@ namespace Estacao.Tests
                 Chamar(main, "btnGraficoPainelPlanilha_Click", null, EventArgs.Empty);
                 Assert.True(Campo<SplitContainer>(f, "divisao").Panel2Collapsed);
 
-                var outra = new Form { MdiParent = main };
-                outra.Show();
+                // Agroresumo brought forward from the task bar, as a user does: the buttons must go grey.
+                var barraTar = Campo<Boot.UI.SimpleTabControl>(main, "barraTar");
+                barraTar.SelectedIndex = 1;
                 Application.DoEvents();
-                Assert.False(main.grupoGrafico.Enabled);
-                f.Activate();
+                Assert.Same(agro, main.ActiveMdiChild);
+                Assert.False(Campo<mRibbon.RibbonButton>(main, "btnGraficoTitulo").Enabled || main.btnGraficoPainelGrafico.Enabled);
+                barraTar.SelectedIndex = 2;
                 Application.DoEvents();
+                Chamar(f, "OnDeactivate", EventArgs.Empty); // raised late by Mono, with the chart still active
                 Assert.True(main.grupoGrafico.Enabled);
                 f.Close();
                 Application.DoEvents();
@@ -271,6 +276,16 @@ namespace Estacao.Tests
                     Assert.Equal(dolar.fVFin.ToString("US$ 0.00"), grade[linha + 4, colDolar].Value);
                 }
             }
+        }
+
+        [Fact]
+        public void DolarNaoLevaUfNemColunaEmDolar()
+        {
+            Planilha p = Carregada(Planilha.TipoMoeda.Ambos, "Dólar (Comercial)", "");
+            SourceGrid.Grid grade = p.getFolhaDeDados();
+            Assert.Equal("Dólar Comercial", grade[1, 2].Value);
+            Assert.Equal("", grade[3, 3].Value);
+            Assert.Equal("Dólar (Comercial)", p.getSeries()[0].Name);
         }
 
         [Fact]

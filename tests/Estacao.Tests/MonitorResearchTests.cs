@@ -86,7 +86,7 @@ namespace Estacao.Tests
             return Enumerable.Range(de, ate - de + 1).Select(c => grade[linha, c].Value.ToString()).ToArray();
         }
 
-        // --- Trava de mercado ---
+        // --- Market lock ---
 
         // Soja in PR has factor 1 in commodities.csv: its quote in force today is the last Soja quote of
         // cotacoes.csv up to today.
@@ -268,7 +268,7 @@ namespace Estacao.Tests
             });
         }
 
-        // --- Research e mercado ---
+        // --- Research and market windows ---
 
         [Fact]
         public void CadaAnaliseDaBarraLateralMostraAUltimaAnaliseDoMercado()
@@ -289,6 +289,8 @@ namespace Estacao.Tests
                     Assert.Equal(Portal + "analise.asp?mercado=" + b.Value, Campo<string>(frm, "endereco"));
                     Assert.NotEmpty(Pagina(frm));
                 }
+                Chamar(main, "frmMain_KeyDown", main, new KeyEventArgs(Keys.Shift | Keys.F10));
+                Assert.Equal(10, main.MdiChildren.OfType<frmAnalise>().Single().Mercado);
             });
         }
 
@@ -377,6 +379,8 @@ namespace Estacao.Tests
                 Clicar(main, "ribbonButton109_Click");
                 SourceGrid.Grid grade = Grade(main.MdiChildren.OfType<frmCotacaoMercadoAtacadista>().Single());
                 var esperado = new List<string[]>();
+                Func<string, DateTime> data = t => DateTime.ParseExact(t, "yyyy-MM-dd", CultureInfo.InvariantCulture);
+                int dias = Ambiente.Deslocamento(Dados("atacado.csv").Max(l => data(l[3])));
                 foreach (var grupo in Dados("atacado.csv").GroupBy(l => l[0]))
                 {
                     esperado.Add(new[] { grupo.Key });
@@ -384,7 +388,7 @@ namespace Estacao.Tests
                     {
                         var u = p.OrderByDescending(l => l[3]).ToList();
                         decimal valor = Numero(u[0][4]), anterior = Numero(u[1][4]);
-                        esperado.Add(new[] { p.Key, u[0][2], DateTime.ParseExact(u[0][3], "yyyy-MM-dd", CultureInfo.InvariantCulture).ToString("dd/MM/yyyy"),
+                        esperado.Add(new[] { p.Key, u[0][2], data(u[0][3]).AddDays(dias).ToString("dd/MM/yyyy"),
                             valor.ToString("#,##0.00"), anterior.ToString("#,##0.00"), Math.Round((valor / anterior - 1) * 100, 2).ToString("0.00") + "%" });
                     }
                 }

@@ -23,11 +23,16 @@ namespace Estacao.Tests
             return (T)alvo.GetType().GetField(nome, Todos).GetValue(alvo);
         }
 
-        // dados/noticias.csv: id;secao;dias;hora;titulo;texto
+        // dados/noticias.csv: id;secao;dias;hora;titulo;texto. The items published by now.
         static string[][] Dados()
         {
             return File.ReadAllLines(Path.Combine(Ambiente.Raiz, "stubs", "Servidor", "dados", "noticias.csv"))
-                .Skip(1).Select(l => l.Split(';')).ToArray();
+                .Skip(1).Select(l => l.Split(';')).Where(n => Data(n) <= DateTime.Now).ToArray();
+        }
+
+        static DateTime Data(string[] n)
+        {
+            return DateTime.Today.AddDays(-int.Parse(n[2])) + TimeSpan.Parse(n[3]);
         }
 
         static int DiasDesde(DateTime inicio)
@@ -71,7 +76,7 @@ namespace Estacao.Tests
                 frmNoticias frm = Janela(main);
                 int dias = DiasDesde(frm.dtInicial);
                 Assert.Equal(Dados().Count(n => int.Parse(n[2]) <= dias), Lista(frm).Items.Count);
-                Assert.Equal(Dados().Where(n => n[2] == "0").Max(n => DateTime.Today + TimeSpan.Parse(n[3])).ToString("dd/MM/yyyy HH:mm"),
+                Assert.Equal(Dados().Max(Data).ToString("dd/MM/yyyy HH:mm"),
                     Lista(frm).Items[0].Text);
                 Assert.True(main.grpNotPaginacao.Enabled);
                 Assert.Equal(new object[] { "1" }, main.lstNotPaginaAtual.Items.Cast<object>().ToArray());

@@ -21,13 +21,17 @@ namespace Estacao.Tests
         public void CarregarTabelasTrazCotacoesEEstatisticasDoPeriodo()
         {
             Ambiente.Preparar();
-            DateTime de = new DateTime(2026, 3, 1), ate = new DateTime(2026, 10, 31);
+            // frmMain's default period, the last seven days.
+            DateTime ate = DateTime.Today, de = ate.AddDays(-6);
             // Soja in PR has factor 1 in commodities.csv: its quotes are the Soja column of cotacoes.csv.
             string[] linhas = Dados("cotacoes.csv");
             int coluna = Array.IndexOf(linhas[0].Split(';'), "Soja");
+            Func<string, DateTime> data = t => DateTime.ParseExact(t.Substring(0, 10), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+            int dias = Ambiente.Deslocamento(data(linhas.Last()));
             var esperado = linhas.Skip(1).Select(l => l.Split(';'))
-                .Select(c => new { data = DateTime.ParseExact(c[0], "yyyy-MM-dd", CultureInfo.InvariantCulture), valor = decimal.Parse(c[coluna], CultureInfo.InvariantCulture) })
+                .Select(c => new { data = data(c[0]).AddDays(dias), valor = decimal.Parse(c[coluna], CultureInfo.InvariantCulture) })
                 .Where(p => p.data >= de && p.data <= ate).ToList();
+            Assert.NotEmpty(esperado);
             var v = esperado.Select(p => p.valor).ToList();
 
             var planilha = new Planilha();
@@ -39,7 +43,7 @@ namespace Estacao.Tests
             Assert.True(planilha.carregarTabelas(), planilha.getErro());
 
             DataTable dt = planilha.getDataSet().Tables[0];
-            Assert.Equal(esperado.Select(p => p.data), dt.Rows.Cast<DataRow>().Select(r => (DateTime)r["data"]));
+            Assert.Equal(esperado.Select(p => p.data.ToString("dd/MM/yyyy")), dt.Rows.Cast<DataRow>().Select(r => (string)r["data"]));
             Assert.Equal(v, dt.Rows.Cast<DataRow>().Select(r => (decimal)r["valor"]));
 
             var grade = planilha.getFolhaDeDados();

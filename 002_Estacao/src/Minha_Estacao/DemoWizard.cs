@@ -6,9 +6,8 @@ using System.Windows.Forms;
 namespace Estacao.Minha_Estacao
 {
     /// <summary>
-    /// Minha Estação: escolhe o que a área de trabalho abre ao iniciar e ao ser restaurada
-    /// (Ctrl+Shift+Del): gráfico, notícias do dia, clima de uma cidade, Agroresumo e cotações da CBOT.
-    /// Concluir grava as escolhas em config.
+    /// Minha Estação: what the workspace opens at start and when restored (Ctrl+Shift+Del): a chart, the
+    /// day's news, a city's weather, Agroresumo and CBOT quotes. Concluir saves the choices in config.
     /// </summary>
     public class DemoWizard : GradientForm
     {
@@ -234,7 +233,7 @@ namespace Estacao.Minha_Estacao
             this.lblTitulo.Size = new System.Drawing.Size(376, 24);
             this.lblTitulo.TabIndex = 1;
             // 
-            // páginas
+            // pagBemVindo, pagGrafico, pagNoticiasClima, pagAgroresumo, pagBolsas
             // 
             foreach (Panel p in new Panel[] { this.pagBemVindo, this.pagGrafico, this.pagNoticiasClima, this.pagAgroresumo, this.pagBolsas })
             {

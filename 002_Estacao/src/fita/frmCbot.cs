@@ -1,8 +1,5 @@
 namespace Estacao.fita
 {
-    /// <summary>
-    /// Menu suspenso: Bolsa de Chicago (pregão viva voz).
-    /// </summary>
     public class frmCbot : frmMenuBolsa
     {
         public frmCbot()
