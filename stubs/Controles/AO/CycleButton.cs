@@ -83,10 +83,7 @@ namespace AO
                     g.FillPolygon(pincel, new[] { new Point(x, y - 4), new Point(x + 4, y), new Point(x, y + 4) });
                 area.Width -= 10;
             }
-            int a = (int)TextAlign;
-            var formato = TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis
-                | ((a & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : (a & 0x444) != 0 ? TextFormatFlags.Right : TextFormatFlags.Left)
-                | ((a & 0x70) != 0 ? TextFormatFlags.VerticalCenter : (a & 0x700) != 0 ? TextFormatFlags.Bottom : TextFormatFlags.Top);
+            var formato = TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis | Controles.Alinhamento.Formato(TextAlign);
             TextRenderer.DrawText(g, Text, Font, area, Enabled ? ForeColor : SystemColors.GrayText, formato);
         }
     }
