@@ -165,6 +165,31 @@ namespace Estacao.Tests
         }
 
         [Fact]
+        public void ArrastoERodaNaoMudamOHistorico()
+        {
+            frmMain pai = Principal();
+            Escolher(pai, "Mato Grosso", "Sorriso");
+            Chamar(pai, "btnHistorico_Click", null, EventArgs.Empty);
+            frmClimaHistorico historico = Janela<frmClimaHistorico>(pai);
+            var zg = ((Chart)Campo(historico, "grafTemperatura")).Controls.OfType<ZedGraph.ZedGraphControl>().Single();
+            Func<double[]> escala = () => new[] { zg.GraphPane.XAxis.Scale.Min, zg.GraphPane.XAxis.Scale.Max };
+            double[] inicial = escala();
+            RectangleF r = zg.GraphPane.Chart.Rect;
+            int cx = (int)(r.X + r.Width / 2), cy = (int)(r.Y + r.Height / 2);
+            Chamar(zg, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cx - 50, cy - 30, 0));
+            Chamar(zg, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, cx + 50, cy + 30, 0));
+            Chamar(zg, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, cx + 50, cy + 30, 0));
+            Chamar(zg, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, cx, cy, 120));
+            Assert.Equal(inicial, escala());
+
+            // Another city reuses the window and its chart shows the whole period again.
+            Escolher(pai, "Paraná", "Londrina");
+            Chamar(pai, "btnHistorico_Click", null, EventArgs.Empty);
+            Assert.Same(historico, Janela<frmClimaHistorico>(pai));
+            Assert.Equal(inicial, escala());
+        }
+
+        [Fact]
         public void MapaDoClima()
         {
             frmMain pai = Principal();
@@ -306,6 +331,31 @@ namespace Estacao.Tests
             Esperar(() => pai.lblStatus.Text == "Concluido.");
             Assert.Equal(1, ((SourceGrid.Grid)Campo(fech, "grade")).RowsCount);
             Assert.Equal("Data: ", ((Label)Campo(fech, "lblData")).Text);
+        }
+
+        // The "BM&F" buttons of the Bolsas tab set UseMnemonic = false: the & is drawn, so their text is wider than
+        // the same button's with the & taken as a mnemonic.
+        [Fact]
+        public void BotoesBmfMostramOEComercial()
+        {
+            frmMain pai = Principal();
+            foreach (string nome in new[] { "btnFechaBmf", "btnHorarioBMF" })
+            {
+                var botao = (mRibbon.RibbonButton)Campo(pai, nome);
+                int largura = LarguraDoTexto(botao);
+                botao.UseMnemonic = true;
+                Assert.True(largura > LarguraDoTexto(botao), nome);
+            }
+        }
+
+        static int LarguraDoTexto(Control c)
+        {
+            using (var bmp = new Bitmap(c.Width, c.Height))
+            {
+                c.DrawToBitmap(bmp, c.ClientRectangle);
+                int[] colunas = Enumerable.Range(2, c.Width - 4).Where(x => Enumerable.Range(2, c.Height - 4).Any(y => bmp.GetPixel(x, y).GetBrightness() < 0.3f)).ToArray();
+                return colunas.Max() - colunas.Min();
+            }
         }
 
         [Fact]

@@ -68,6 +68,7 @@ namespace dotnetCHARTING.WinForms
             zg.Dock = DockStyle.Fill;
             zg.IsShowPointValues = true;
             zg.IsShowContextMenu = false;
+            zg.IsEnableZoom = zg.IsEnableWheelZoom = zg.IsEnableHPan = zg.IsEnableVPan = false;
             Controls.Add(zg);
         }
 
