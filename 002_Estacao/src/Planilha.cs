@@ -196,9 +196,9 @@ namespace Estacao
 
 
         /// <summary>
-        /// Rebuilds ds from scratch, with one table per pair in list order. Any exception,
-        /// including having no pairs at all (ds.Tables[0] below), ends up in erro and the method
-        /// returns false.
+        /// Rebuilds ds and the statistics lists from scratch, with one table per pair in list
+        /// order. Any exception, including having no pairs at all (ds.Tables[0] below), ends up in
+        /// erro and the method returns false.
         /// </summary>
         public bool carregarTabelas()
         {
@@ -208,6 +208,8 @@ namespace Estacao
             {
 
                 ds = new DataSet();
+                aEst.Clear();
+                aEstDol.Clear();
 
                 for (int i = 0; i < aCommodity.Count; i++)
                 {
@@ -256,6 +258,7 @@ namespace Estacao
                     wsCommodity.StatsCommodity estDol = commodity.VariacoesEmDolar(aCommodity[i].ToString(), aUF[i].ToString(), dtInicial, dtFinal);
                     aEstDol.Add(estDol);
                     commodity.Dispose();
+                    commodity2.Dispose();
 
                 }
 
@@ -349,7 +352,7 @@ namespace Estacao
 
             int colunas = 12;
             // Data rows plus room for the titles and the statistics block. Ambos needs one extra
-            // row because its title spans two rows. For example, 30 quotes give 40 rows, or 41
+            // row because its title takes two rows. For example, 30 quotes give 40 rows, or 41
             // with Ambos.
             int rows = moeda == TipoMoeda.Ambos ? ds.Tables[0].Rows.Count + 11 : ds.Tables[0].Rows.Count + 10;
 
@@ -412,14 +415,16 @@ namespace Estacao
                     grade.Columns[culunaCommodity].AutoSizeMode = SourceGrid.AutoSizeMode.EnableStretch;
                     grade[linhaCommodity, culunaCommodity] = new SourceGrid.Cells.Cell(nomeCommodityUF);
                     grade[linhaCommodity, culunaCommodity].View = viewCellTitulo;
-                    // The title spans two rows, so the next row of data starts one lower.
-                    grade[linhaCommodity, culunaCommodity].RowSpan = 2;
+                    // The title spans both columns, over a second title row, so the next row of
+                    // data starts one lower.
+                    grade[linhaCommodity, culunaCommodity + 1] = null;
+                    grade[linhaCommodity, culunaCommodity].ColumnSpan = 2;
                     linhaCommodity++;
 
                     grade[linhaCommodity, culunaCommodity] = new SourceGrid.Cells.Cell(nomeCommodityUF);
                     grade[linhaCommodity, culunaCommodity].View = viewCellTitulo;
                     grade[linhaCommodity, culunaCommodity + 1] = new SourceGrid.Cells.Cell(nomeCommodityUF);
-                    grade[linhaCommodity, culunaCommodity].View = viewCellTitulo;
+                    grade[linhaCommodity, culunaCommodity + 1].View = viewCellTitulo;
                     linhaCommodity++;
                     grade.Columns[culunaCommodity].Width = 80;
                     grade.Columns[culunaCommodity + 1].Width = 80;

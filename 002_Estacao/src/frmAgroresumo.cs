@@ -288,9 +288,8 @@ namespace Estacao
         {
             DataSet ds = null;
             Commodity3 ws = new Commodity3();
-            // The loop repeats the service call until it returns a DataSet, swallowing every
-            // exception, so an unreachable service keeps the UI thread blocked here with no
-            // timeout.
+            // The loop repeats the service call until it returns a DataSet. A failed call marks
+            // the error and leaves the grid as it was; the timer tries again.
             while (ds == null)
             {
                 try
@@ -299,6 +298,9 @@ namespace Estacao
                 }
                 catch
                 {
+                    erro.SetError(lstEstado, "Não foi possível ler o agroresumo!");
+                    ws.Dispose();
+                    return;
                 }
             }
             ws.Dispose();
@@ -310,6 +312,7 @@ namespace Estacao
 
             grade.SelectionMode = GridSelectionMode.Row;
             grade.Redim(totalLinhas, TotalColunas);
+            TotalLinAnim = 0;
 
             BorderLine box = new BorderLine(Color.LightGray, 1.0f);
             RectangleBorder borderCell1 = new RectangleBorder(box, BorderLine.NoBorder, BorderLine.NoBorder, BorderLine.NoBorder);
@@ -450,8 +453,8 @@ namespace Estacao
                 for (int i = 0; i < commodities.Rows.Count; i++)
                 {
                     var row = commodities.Rows[i];
-                    decimal valor1 = (decimal)row["valor1"];
-                    decimal valor0 = (decimal)row["valor0"];
+                    decimal valor1 = row["valor1"].ToString().Equals("") ? 0 : (decimal)row["valor1"];
+                    decimal valor0 = row["valor0"].ToString().Equals("") ? 0 : (decimal)row["valor0"];
 
                     // This initial value of aa is always overwritten inside the column loop when
                     // both the column value and valor0 are positive; otherwise it only feeds the
@@ -464,8 +467,8 @@ namespace Estacao
                     grade[firstRow + i, 2].View = celulaView;
                     aa -= (decimal)0.01;
                     
-                    decimal hora = (decimal)row[2];
-                    decimal hoje = (decimal)row[3];
+                    decimal hora = row[2].ToString().Equals("") ? 0 : (decimal)row[2];
+                    decimal hoje = row[3].ToString().Equals("") ? 0 : (decimal)row[3];
 
                     if (hora > 0)
                     {
@@ -554,7 +557,7 @@ namespace Estacao
                 for (int i = 0; i < commodities.Rows.Count; i++)
                 {
                     var row = commodities.Rows[i];
-                    decimal valor0 = (decimal)row["valor0"];
+                    decimal valor0 = row["valor0"].ToString().Equals("") ? 0 : (decimal)row["valor0"];
 
                     // aa here is assigned but not read further in this loop.
                     decimal aa = (1 - (row[5].ToString().Equals("") ? 0 : (decimal)row[5])) / 100;
@@ -564,8 +567,8 @@ namespace Estacao
                     grade[t2 + i, 2] = new Cell(row[1].ToString());
                     grade[t2 + i, 2].View = celulaView;
                     
-                    decimal hora = (decimal)row[2];
-                    decimal hoje = (decimal)row[3];
+                    decimal hora = row[2].ToString().Equals("") ? 0 : (decimal)row[2];
+                    decimal hoje = row[3].ToString().Equals("") ? 0 : (decimal)row[3];
                     if (hora > 0)
                     {
                         grade[t2 + i, 3] = new Cell("");
@@ -583,7 +586,7 @@ namespace Estacao
                     // using the same valor0*100/valor - 100 formula as the price section.
                     for (int k = 3; k < 10; k++)
                     {
-                        decimal valor = (decimal)row[k];
+                        decimal valor = row[k].ToString().Equals("") ? 0 : (decimal)row[k];
                         if (valor > 0)
                         {
                             decimal valorCalculado = new decimal(0);
@@ -1073,7 +1076,8 @@ namespace Estacao
             // give correlated values.
             Random rand = new Random();
             // Next's upper bound is exclusive; TotalLinAnim must be greater than 3 or this throws,
-            // which happens if the grid was filled without commodity rows.
+            // so a grid without commodity rows has nothing to highlight.
+            if (TotalLinAnim <= 3) return;
             nLinha = rand.Next(3, TotalLinAnim);
 
             Random rand2 = new Random();

@@ -177,7 +177,7 @@ namespace Estacao
         /// Runs on the worker thread started in Load. Every step goes through Invoke because the
         /// delegates touch controls, so dsrGrade itself, including the web service call, runs on
         /// the UI thread. Any exception from those steps shows the error text, and the finally
-        /// block always restores the cursor.
+        /// block restores the cursor, unless the form has been closed meanwhile.
         /// </summary>
         private void atualizar()
         {
@@ -190,11 +190,11 @@ namespace Estacao
             }
             catch (Exception)
             {
-                this.Invoke(new DelegateMensagem(delegatemensagem.Invoke), new object[] { "Erro ao receber dados de fechamento da Bolsa de Chicago." });
+                if (!IsDisposed) this.Invoke(new DelegateMensagem(delegatemensagem.Invoke), new object[] { "Erro ao receber dados de fechamento da Bolsa de Chicago." });
             }
             finally
             {
-                this.Invoke(new DelegateCursor(delegateCursor.Invoke), new object[] { true });
+                if (!IsDisposed) this.Invoke(new DelegateCursor(delegateCursor.Invoke), new object[] { true });
             }
         }
 
@@ -462,7 +462,6 @@ namespace Estacao
                 grade[lin2 + lins, 7] = new SourceGrid.Cells.Cell(dif);
                 grade[lin2 + lins, 7].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
 
-                if (variacao != 0) variacao -= (Decimal)0.01;
                 // Formatted in the current culture. For example, -1.234 gives "-1.23%", or
                 // "-1,23%" under pt-BR.
                 grade[lin2 + lins, 6] = new SourceGrid.Cells.Cell(variacao.ToString("#0.00")+"%");                    

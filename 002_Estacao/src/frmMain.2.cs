@@ -344,7 +344,9 @@ namespace Estacao
         {
             Form[] childForms = this.MdiChildren;
 
-            childForms[barraTar.SelectedIndex - 1].Activate();
+            // Tab 0 ("Iniciando interface...") has no window.
+            if (barraTar.SelectedIndex > 0)
+                childForms[barraTar.SelectedIndex - 1].Activate();
         }
 
         private void frmMain_MdiChildActivate(object sender, EventArgs e)

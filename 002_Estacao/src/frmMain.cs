@@ -378,8 +378,8 @@ namespace Estacao
 		/// Rebuilds the saved workspace. It closes every child window, resets the news date range,
 		/// restores the chart buttons, shows the exchange group if the subscription allows it, and
 		/// then opens the chart, news, weather, Agroresumo and CBOT windows that the settings ask
-		/// for. Any exception stops the remaining steps without a message, and only the final
-		/// Refresh still runs.
+		/// for. Any exception stops the remaining steps; the cursor is restored and the status bar
+		/// says so.
 		/// </summary>
 		public void btnMinhaEstacao_Click(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
@@ -572,6 +572,8 @@ namespace Estacao
 			}
 			catch (Exception)
 			{
+				this.Cursor = System.Windows.Forms.Cursors.Default;
+				lblStatus.Text = "Não foi possível abrir a estação.";
 			}
 			this.Refresh();
 		}

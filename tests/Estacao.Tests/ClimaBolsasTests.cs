@@ -314,8 +314,9 @@ namespace Estacao.Tests
             {
                 decimal variacao = (decimal)dt.Rows[i]["variacao"];
                 Color esperada = variacao < 0 ? Color.Red : variacao > 0 ? Color.Green : Color.Blue;
-                foreach (int co in new[] { 2, 3, 4, 5, 7 })
+                foreach (int co in new[] { 2, 3, 4, 5, 6, 7 })
                     Assert.Equal(esperada, ((SourceGrid.Cells.Views.Cell)grade[i + 1, co].View).BackColor);
+                Assert.Equal(variacao.ToString("#0.00") + "%", grade[i + 1, 6].Value);
             }
         }
 

@@ -260,6 +260,8 @@ namespace Estacao.Tests
                 var com = new wsCommodityv3.cliCommodity { nome = nomes[k], uf = "PR" };
                 int col = ambos ? 2 * k + 2 : k + 2;
                 Assert.Equal(nomes[k] + " (PR)", grade[1, col].Value);
+                Assert.Equal(ambos ? 2 : 1, grade[1, col].ColumnSpan);
+                Assert.Equal(1, grade[1, col].RowSpan);
                 if (moeda != Planilha.TipoMoeda.Dolar)
                 {
                     var real = ws.Variacoes(nomes[k], "PR", p.getDataInicial(), p.getDataFinal());
@@ -300,6 +302,11 @@ namespace Estacao.Tests
             Assert.Equal(real - .1f, p.getMinimo());
             p.setMoeda(Planilha.TipoMoeda.Dolar);
             Assert.Equal(dolar - .1f, p.getMinimo());
+
+            // Loaded again without Soja: only Milho's statistics count.
+            p.remCommodity("Soja", "PR");
+            Assert.True(p.carregarTabelas(), p.getErro());
+            Assert.Equal(ws.VariacoesEmDolar("Milho", "PR", p.getDataInicial(), p.getDataFinal()).fMinima - .1f, p.getMinimo());
         }
     }
 }

@@ -87,6 +87,31 @@ namespace Estacao.Tests
             }
         }
 
+        // The server does not answer at the start: the status bar says so, the cursor comes back, and the tab left
+        // from the start ("Iniciando interface..."), which has no window, can be clicked.
+        [Fact]
+        public void EstacaoSemServidorAvisaEAAbaInicialNaoTemJanela()
+        {
+            Properties.Settings.Default["estacao_wsSeguranca_Autenticacao"] = "http://127.0.0.1:1/Autenticacao.asmx";
+            frmMain principal = Abrir();
+            try
+            {
+                Assert.Equal("Não foi possível abrir a estação.", principal.lblStatus.Text);
+                Assert.Equal(Cursors.Default, principal.Cursor);
+                var barraTar = (Boot.UI.SimpleTabControl)Campo(principal, "barraTar");
+                Assert.True(barraTar.Tabs[0].TabVisible);
+                Chamar(principal, "frmMain_KeyDown", principal, new KeyEventArgs(Keys.Control | Keys.A));
+                Application.DoEvents();
+                barraTar.SelectedIndex = 0;
+                Assert.Equal(0, barraTar.SelectedIndex);
+            }
+            finally
+            {
+                Properties.Settings.Default.Reload();
+                principal.Dispose();
+            }
+        }
+
         [Fact]
         public void MenuDeJanelasArrumaEFechaAsFilhas()
         {
@@ -186,6 +211,48 @@ namespace Estacao.Tests
             }
             finally
             {
+                principal.Dispose();
+            }
+        }
+
+        // The commodity service refuses the call: the error is marked at once and the highlight timer finds no row.
+        // The stand-in's port refuses the first two connections and passes on the later ones, so a call that
+        // keeps retrying ends too.
+        [Fact]
+        public void AgroresumoSemServicoMarcaOErroSemTravar()
+        {
+            frmMain principal = Abrir();
+            var porta = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            porta.Start();
+            int conexoes = 0;
+            new System.Threading.Thread(() =>
+            {
+                while (true)
+                {
+                    var cliente = porta.AcceptTcpClient();
+                    if (++conexoes <= 2) { cliente.Close(); continue; }
+                    var servidor = new System.Net.Sockets.TcpClient("127.0.0.1", Ambiente.Porta);
+                    System.Threading.Tasks.Task.Run(() => cliente.GetStream().CopyTo(servidor.GetStream()));
+                    System.Threading.Tasks.Task.Run(() => servidor.GetStream().CopyTo(cliente.GetStream()));
+                }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                var agro = new frmAgroresumo();
+                agro.MdiParent = principal;
+                agro.Show();
+                var lstEstado = (Control)Campo(agro, "lstEstado");
+                lstEstado.Text = "São Paulo";
+                Properties.Settings.Default["estacao_wsCommodityv3_Commodity3"] = "http://127.0.0.1:" + ((System.Net.IPEndPoint)porta.LocalEndpoint).Port + "/Commodity3.asmx";
+                Chamar(agro, "lstEstado_Click", null, EventArgs.Empty);
+                Assert.Equal(1, conexoes);
+                Assert.Equal("Não foi possível ler o agroresumo!", ((ErrorProvider)Campo(agro, "erro")).GetError(lstEstado));
+                Chamar(agro, "animacao_Tick", null, EventArgs.Empty);
+            }
+            finally
+            {
+                porta.Stop();
+                Properties.Settings.Default.Reload();
                 principal.Dispose();
             }
         }

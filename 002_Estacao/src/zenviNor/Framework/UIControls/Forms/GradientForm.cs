@@ -41,7 +41,8 @@ namespace Estacao
 							continue; 
 						} 
 
-						ControlStyles setStyleFlag = ControlStyles.DoubleBuffer; 
+						// ResizeRedraw: the gradient follows the client's size, so a resize repaints it whole.
+						ControlStyles setStyleFlag = ControlStyles.DoubleBuffer | ControlStyles.ResizeRedraw; 
 
 						try 
 						{ 
@@ -82,7 +83,7 @@ namespace Estacao
 					return; 
 				} 
 				_backColor1 = value; 
-				this.Invalidate(); 
+				this.Invalidate(true); 
 			} 
 		}
 
@@ -101,7 +102,7 @@ namespace Estacao
 					return; 
 				} 
 				_backColor2 = value; 
-				this.Invalidate(); 
+				this.Invalidate(true); 
 			} 
 		}
 
@@ -120,7 +121,7 @@ namespace Estacao
 				if (_angle != value && value >= 0 && value <= 360) 
 				{ 
 					_angle = value; 
-					this.Invalidate(); 
+					this.Invalidate(true); 
 				} 
 			} 
 		}
