@@ -227,13 +227,20 @@ namespace Estacao.Tests
             int conexoes = 0;
             new System.Threading.Thread(() =>
             {
-                while (true)
+                try
                 {
-                    var cliente = porta.AcceptTcpClient();
-                    if (++conexoes <= 2) { cliente.Close(); continue; }
-                    var servidor = new System.Net.Sockets.TcpClient("127.0.0.1", Ambiente.Porta);
-                    System.Threading.Tasks.Task.Run(() => cliente.GetStream().CopyTo(servidor.GetStream()));
-                    System.Threading.Tasks.Task.Run(() => servidor.GetStream().CopyTo(cliente.GetStream()));
+                    while (true)
+                    {
+                        var cliente = porta.AcceptTcpClient();
+                        if (++conexoes <= 2) { cliente.Close(); continue; }
+                        var servidor = new System.Net.Sockets.TcpClient("127.0.0.1", Ambiente.Porta);
+                        System.Threading.Tasks.Task.Run(() => cliente.GetStream().CopyTo(servidor.GetStream()));
+                        System.Threading.Tasks.Task.Run(() => servidor.GetStream().CopyTo(cliente.GetStream()));
+                    }
+                }
+                catch (Exception)
+                {
+                    // porta.Stop() ends the wait.
                 }
             }) { IsBackground = true }.Start();
             try
