@@ -334,6 +334,21 @@ namespace Estacao.Tests
             Assert.Equal("Data: ", ((Label)Campo(fech, "lblData")).Text);
         }
 
+        // The reader thread's steps reached after the window was closed end quietly.
+        [Fact]
+        public void FechamentoFechadoDuranteALeitura()
+        {
+            frmMain pai = Principal();
+            var fech = new frmFechamentoCbot();
+            fech.setCommodity(1);
+            fech.MdiParent = pai;
+            fech.Show();
+            Esperar(() => pai.lblStatus.Text == "Concluido.");
+            fech.Close();
+            Chamar(fech, "atualizar");
+            Assert.Equal("Concluído.", pai.lblStatus.Text);
+        }
+
         // The "BM&F" buttons of the Bolsas tab set UseMnemonic = false: the & is drawn, so their text is wider than
         // the same button's with the & taken as a mnemonic.
         [Fact]
