@@ -10,7 +10,7 @@ trap 'kill $servidor' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/8080) 2>/dev/null; do sleep 0.2; done
 cd /
 if [ -n "${DISPLAY:-}" ]; then
-  MONO_IOMAP=all LANG=pt_BR.UTF-8 mono "$raiz/002_Estacao/bin/Debug/net48/Estacao.exe"
+  MONO_IOMAP=all LANG=pt_BR.UTF-8 mono "$raiz/Estacao/bin/Debug/net48/Estacao.exe"
 else
-  MONO_IOMAP=all LANG=pt_BR.UTF-8 xvfb-run -a mono "$raiz/002_Estacao/bin/Debug/net48/Estacao.exe"
+  MONO_IOMAP=all LANG=pt_BR.UTF-8 xvfb-run -a mono "$raiz/Estacao/bin/Debug/net48/Estacao.exe"
 fi
