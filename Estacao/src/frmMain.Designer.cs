@@ -964,12 +964,12 @@ namespace Estacao
             this.comboBox4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.comboBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.comboBox4.FormattingEnabled = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeComponentCampos();
+            this.InitializeComponentBotoes();
+            this.InitializeComponentBotoesOcultos();
+            this.InitializeComponentResearch();
+            this.InitializeComponentGrupos();
+            this.InitializeComponentAbas();
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Estacao
         /// Configures ribbon buttons, tooltips, search fields and the window tab bar; image
         /// resource keys must keep matching each control's name.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponentResearch()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.dica.SetSuperToolTipImage(this.ribbonButton75, ((System.Drawing.Image)(resources.GetObject("ribbonButton75.SuperToolTipImage"))));

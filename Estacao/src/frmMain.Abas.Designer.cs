@@ -10,7 +10,7 @@ namespace Estacao
 
     public partial class frmMain : GradientForm
     {
-        private void InitializeComponentPart7()
+        private void InitializeComponentAbas()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(frmMain));
             this.btnCboteSoja.TextAlign = ContentAlignment.MiddleLeft;

@@ -2,7 +2,7 @@ namespace Estacao
 {
 	public partial class frmMain : GradientForm
 	{
-		private void InitializeComponentPart3()
+		private void InitializeComponentBotoes()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			this.btnCbot.IsFlat = true;

@@ -6,7 +6,7 @@ namespace Estacao
         /// Chart-format and paging groups start disabled; Chicago and Real Time groups start
         /// hidden.
         /// </summary>
-        void InitializeComponentPart6()
+        void InitializeComponentGrupos()
         {
             this.ribbonGroup13.BackColor = System.Drawing.Color.Transparent;
             this.ribbonGroup13.Controls.Add(this.ribbonButton31);

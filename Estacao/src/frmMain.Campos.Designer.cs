@@ -2,7 +2,7 @@ namespace Estacao
 {
 	partial class frmMain
 	{
-		private void InitializeComponentPart2()
+		private void InitializeComponentCampos()
 		{
 			this.comboBox4.Items.AddRange(new object[] {
 			"Brasil",

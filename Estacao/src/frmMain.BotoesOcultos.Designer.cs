@@ -6,7 +6,7 @@ namespace Estacao
 	
 	public partial class frmMain : GradientForm
 	{
-		private void InitializeComponentPart4()
+		private void InitializeComponentBotoesOcultos()
 		{
 			ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			this.dica.SetToolTip(this.ribbonItem2, "Modifica a cor de fundo do gráfico.");
