@@ -185,12 +185,12 @@ namespace Estacao.wsNoticia {
         
         public void listarAsync(object userState) {
             if ((this.listarOperationCompleted == null)) {
-                this.listarOperationCompleted = new System.Threading.SendOrPostCallback(this.Onlistar_Completed);
+                this.listarOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlistarOperationCompleted);
             }
             this.InvokeAsync("listar", new object[0], this.listarOperationCompleted, userState);
         }
         
-        private void Onlistar_Completed(object arg) {
+        private void OnlistarOperationCompleted(object arg) {
             if ((this.listarCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.listarCompleted(this, new listarCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -209,12 +209,12 @@ namespace Estacao.wsNoticia {
         
         public void ultimasNoticiasAsync(object userState) {
             if ((this.ultimasNoticiasOperationCompleted == null)) {
-                this.ultimasNoticiasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnultimasNoticias_Completed);
+                this.ultimasNoticiasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnultimasNoticiasOperationCompleted);
             }
             this.InvokeAsync("ultimasNoticias", new object[0], this.ultimasNoticiasOperationCompleted, userState);
         }
         
-        private void OnultimasNoticias_Completed(object arg) {
+        private void OnultimasNoticiasOperationCompleted(object arg) {
             if ((this.ultimasNoticiasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ultimasNoticiasCompleted(this, new ultimasNoticiasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -236,7 +236,7 @@ namespace Estacao.wsNoticia {
         
         public void listarSecaoPeriodoAsync(int iSecao, System.DateTime dataInicial, System.DateTime dataFinal, object userState) {
             if ((this.listarSecaoPeriodoOperationCompleted == null)) {
-                this.listarSecaoPeriodoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlistarSecaoPeriodo_Completed);
+                this.listarSecaoPeriodoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlistarSecaoPeriodoOperationCompleted);
             }
             this.InvokeAsync("listarSecaoPeriodo", new object[] {
                         iSecao,
@@ -244,7 +244,7 @@ namespace Estacao.wsNoticia {
                         dataFinal}, this.listarSecaoPeriodoOperationCompleted, userState);
         }
         
-        private void OnlistarSecaoPeriodo_Completed(object arg) {
+        private void OnlistarSecaoPeriodoOperationCompleted(object arg) {
             if ((this.listarSecaoPeriodoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.listarSecaoPeriodoCompleted(this, new listarSecaoPeriodoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -267,7 +267,7 @@ namespace Estacao.wsNoticia {
         
         public void listarTextoPeriodoAsync(int iSecao, System.DateTime dataInicial, System.DateTime dataFinal, string texto, object userState) {
             if ((this.listarTextoPeriodoOperationCompleted == null)) {
-                this.listarTextoPeriodoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlistarTextoPeriodo_Completed);
+                this.listarTextoPeriodoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlistarTextoPeriodoOperationCompleted);
             }
             this.InvokeAsync("listarTextoPeriodo", new object[] {
                         iSecao,
@@ -276,7 +276,7 @@ namespace Estacao.wsNoticia {
                         texto}, this.listarTextoPeriodoOperationCompleted, userState);
         }
         
-        private void OnlistarTextoPeriodo_Completed(object arg) {
+        private void OnlistarTextoPeriodoOperationCompleted(object arg) {
             if ((this.listarTextoPeriodoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.listarTextoPeriodoCompleted(this, new listarTextoPeriodoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -297,14 +297,14 @@ namespace Estacao.wsNoticia {
         
         public void listarPeriodoAsync(System.DateTime dataInicial, System.DateTime dataFinal, object userState) {
             if ((this.listarPeriodoOperationCompleted == null)) {
-                this.listarPeriodoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlistarPeriodo_Completed);
+                this.listarPeriodoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlistarPeriodoOperationCompleted);
             }
             this.InvokeAsync("listarPeriodo", new object[] {
                         dataInicial,
                         dataFinal}, this.listarPeriodoOperationCompleted, userState);
         }
         
-        private void OnlistarPeriodo_Completed(object arg) {
+        private void OnlistarPeriodoOperationCompleted(object arg) {
             if ((this.listarPeriodoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.listarPeriodoCompleted(this, new listarPeriodoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -323,12 +323,12 @@ namespace Estacao.wsNoticia {
         
         public void lerAsync(object userState) {
             if ((this.lerOperationCompleted == null)) {
-                this.lerOperationCompleted = new System.Threading.SendOrPostCallback(this.Onler_Completed);
+                this.lerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlerOperationCompleted);
             }
             this.InvokeAsync("ler", new object[0], this.lerOperationCompleted, userState);
         }
         
-        private void Onler_Completed(object arg) {
+        private void OnlerOperationCompleted(object arg) {
             if ((this.lerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.lerCompleted(this, new lerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -347,12 +347,12 @@ namespace Estacao.wsNoticia {
         
         public void getErroAsync(object userState) {
             if ((this.getErroOperationCompleted == null)) {
-                this.getErroOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetErro_Completed);
+                this.getErroOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetErroOperationCompleted);
             }
             this.InvokeAsync("getErro", new object[0], this.getErroOperationCompleted, userState);
         }
         
-        private void OngetErro_Completed(object arg) {
+        private void OngetErroOperationCompleted(object arg) {
             if ((this.getErroCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getErroCompleted(this, new getErroCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -371,12 +371,12 @@ namespace Estacao.wsNoticia {
         
         public void getIdAsync(object userState) {
             if ((this.getIdOperationCompleted == null)) {
-                this.getIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetId_Completed);
+                this.getIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetIdOperationCompleted);
             }
             this.InvokeAsync("getId", new object[0], this.getIdOperationCompleted, userState);
         }
         
-        private void OngetId_Completed(object arg) {
+        private void OngetIdOperationCompleted(object arg) {
             if ((this.getIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getIdCompleted(this, new getIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -396,13 +396,13 @@ namespace Estacao.wsNoticia {
         
         public void setIdAsync(int novoId, object userState) {
             if ((this.setIdOperationCompleted == null)) {
-                this.setIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetId_Completed);
+                this.setIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetIdOperationCompleted);
             }
             this.InvokeAsync("setId", new object[] {
                         novoId}, this.setIdOperationCompleted, userState);
         }
         
-        private void OnsetId_Completed(object arg) {
+        private void OnsetIdOperationCompleted(object arg) {
             if ((this.setIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setIdCompleted(this, new setIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -421,12 +421,12 @@ namespace Estacao.wsNoticia {
         
         public void getImagemAsync(object userState) {
             if ((this.getImagemOperationCompleted == null)) {
-                this.getImagemOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetImagem_Completed);
+                this.getImagemOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetImagemOperationCompleted);
             }
             this.InvokeAsync("getImagem", new object[0], this.getImagemOperationCompleted, userState);
         }
         
-        private void OngetImagem_Completed(object arg) {
+        private void OngetImagemOperationCompleted(object arg) {
             if ((this.getImagemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getImagemCompleted(this, new getImagemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -446,13 +446,13 @@ namespace Estacao.wsNoticia {
         
         public void setSecaoAsync(int novaSecao, object userState) {
             if ((this.setSecaoOperationCompleted == null)) {
-                this.setSecaoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetSecao_Completed);
+                this.setSecaoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetSecaoOperationCompleted);
             }
             this.InvokeAsync("setSecao", new object[] {
                         novaSecao}, this.setSecaoOperationCompleted, userState);
         }
         
-        private void OnsetSecao_Completed(object arg) {
+        private void OnsetSecaoOperationCompleted(object arg) {
             if ((this.setSecaoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setSecaoCompleted(this, new setSecaoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -471,12 +471,12 @@ namespace Estacao.wsNoticia {
         
         public void getSecaoAsync(object userState) {
             if ((this.getSecaoOperationCompleted == null)) {
-                this.getSecaoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetSecao_Completed);
+                this.getSecaoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetSecaoOperationCompleted);
             }
             this.InvokeAsync("getSecao", new object[0], this.getSecaoOperationCompleted, userState);
         }
         
-        private void OngetSecao_Completed(object arg) {
+        private void OngetSecaoOperationCompleted(object arg) {
             if ((this.getSecaoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getSecaoCompleted(this, new getSecaoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -495,12 +495,12 @@ namespace Estacao.wsNoticia {
         
         public void getNomeSecaoAsync(object userState) {
             if ((this.getNomeSecaoOperationCompleted == null)) {
-                this.getNomeSecaoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetNomeSecao_Completed);
+                this.getNomeSecaoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetNomeSecaoOperationCompleted);
             }
             this.InvokeAsync("getNomeSecao", new object[0], this.getNomeSecaoOperationCompleted, userState);
         }
         
-        private void OngetNomeSecao_Completed(object arg) {
+        private void OngetNomeSecaoOperationCompleted(object arg) {
             if ((this.getNomeSecaoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getNomeSecaoCompleted(this, new getNomeSecaoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -519,12 +519,12 @@ namespace Estacao.wsNoticia {
         
         public void getTituloAsync(object userState) {
             if ((this.getTituloOperationCompleted == null)) {
-                this.getTituloOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTitulo_Completed);
+                this.getTituloOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTituloOperationCompleted);
             }
             this.InvokeAsync("getTitulo", new object[0], this.getTituloOperationCompleted, userState);
         }
         
-        private void OngetTitulo_Completed(object arg) {
+        private void OngetTituloOperationCompleted(object arg) {
             if ((this.getTituloCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getTituloCompleted(this, new getTituloCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -543,12 +543,12 @@ namespace Estacao.wsNoticia {
         
         public void getDataAsync(object userState) {
             if ((this.getDataOperationCompleted == null)) {
-                this.getDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetData_Completed);
+                this.getDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDataOperationCompleted);
             }
             this.InvokeAsync("getData", new object[0], this.getDataOperationCompleted, userState);
         }
         
-        private void OngetData_Completed(object arg) {
+        private void OngetDataOperationCompleted(object arg) {
             if ((this.getDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getDataCompleted(this, new getDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -567,12 +567,12 @@ namespace Estacao.wsNoticia {
         
         public void getTextoAsync(object userState) {
             if ((this.getTextoOperationCompleted == null)) {
-                this.getTextoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTexto_Completed);
+                this.getTextoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetTextoOperationCompleted);
             }
             this.InvokeAsync("getTexto", new object[0], this.getTextoOperationCompleted, userState);
         }
         
-        private void OngetTexto_Completed(object arg) {
+        private void OngetTextoOperationCompleted(object arg) {
             if ((this.getTextoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getTextoCompleted(this, new getTextoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -591,12 +591,12 @@ namespace Estacao.wsNoticia {
         
         public void getCodigoHtmlAsync(object userState) {
             if ((this.getCodigoHtmlOperationCompleted == null)) {
-                this.getCodigoHtmlOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCodigoHtml_Completed);
+                this.getCodigoHtmlOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCodigoHtmlOperationCompleted);
             }
             this.InvokeAsync("getCodigoHtml", new object[0], this.getCodigoHtmlOperationCompleted, userState);
         }
         
-        private void OngetCodigoHtml_Completed(object arg) {
+        private void OngetCodigoHtmlOperationCompleted(object arg) {
             if ((this.getCodigoHtmlCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getCodigoHtmlCompleted(this, new getCodigoHtmlCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -615,12 +615,12 @@ namespace Estacao.wsNoticia {
         
         public void getFiltroAsync(object userState) {
             if ((this.getFiltroOperationCompleted == null)) {
-                this.getFiltroOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFiltro_Completed);
+                this.getFiltroOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFiltroOperationCompleted);
             }
             this.InvokeAsync("getFiltro", new object[0], this.getFiltroOperationCompleted, userState);
         }
         
-        private void OngetFiltro_Completed(object arg) {
+        private void OngetFiltroOperationCompleted(object arg) {
             if ((this.getFiltroCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getFiltroCompleted(this, new getFiltroCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -640,13 +640,13 @@ namespace Estacao.wsNoticia {
         
         public void setFiltroAsync(string novoFiltro, object userState) {
             if ((this.setFiltroOperationCompleted == null)) {
-                this.setFiltroOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetFiltro_Completed);
+                this.setFiltroOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetFiltroOperationCompleted);
             }
             this.InvokeAsync("setFiltro", new object[] {
                         novoFiltro}, this.setFiltroOperationCompleted, userState);
         }
         
-        private void OnsetFiltro_Completed(object arg) {
+        private void OnsetFiltroOperationCompleted(object arg) {
             if ((this.setFiltroCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setFiltroCompleted(this, new setFiltroCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -665,12 +665,12 @@ namespace Estacao.wsNoticia {
         
         public void getDataInicialAsync(object userState) {
             if ((this.getDataInicialOperationCompleted == null)) {
-                this.getDataInicialOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDataInicial_Completed);
+                this.getDataInicialOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDataInicialOperationCompleted);
             }
             this.InvokeAsync("getDataInicial", new object[0], this.getDataInicialOperationCompleted, userState);
         }
         
-        private void OngetDataInicial_Completed(object arg) {
+        private void OngetDataInicialOperationCompleted(object arg) {
             if ((this.getDataInicialCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getDataInicialCompleted(this, new getDataInicialCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -690,13 +690,13 @@ namespace Estacao.wsNoticia {
         
         public void setDataInicialAsync(System.DateTime novaData, object userState) {
             if ((this.setDataInicialOperationCompleted == null)) {
-                this.setDataInicialOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDataInicial_Completed);
+                this.setDataInicialOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDataInicialOperationCompleted);
             }
             this.InvokeAsync("setDataInicial", new object[] {
                         novaData}, this.setDataInicialOperationCompleted, userState);
         }
         
-        private void OnsetDataInicial_Completed(object arg) {
+        private void OnsetDataInicialOperationCompleted(object arg) {
             if ((this.setDataInicialCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setDataInicialCompleted(this, new setDataInicialCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -716,13 +716,13 @@ namespace Estacao.wsNoticia {
         
         public void setDataInicialStrAsync(string txtData, object userState) {
             if ((this.setDataInicialStrOperationCompleted == null)) {
-                this.setDataInicialStrOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDataInicialStr_Completed);
+                this.setDataInicialStrOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDataInicialStrOperationCompleted);
             }
             this.InvokeAsync("setDataInicialStr", new object[] {
                         txtData}, this.setDataInicialStrOperationCompleted, userState);
         }
         
-        private void OnsetDataInicialStr_Completed(object arg) {
+        private void OnsetDataInicialStrOperationCompleted(object arg) {
             if ((this.setDataInicialStrCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setDataInicialStrCompleted(this, new setDataInicialStrCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -741,12 +741,12 @@ namespace Estacao.wsNoticia {
         
         public void getDataFinalAsync(object userState) {
             if ((this.getDataFinalOperationCompleted == null)) {
-                this.getDataFinalOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDataFinal_Completed);
+                this.getDataFinalOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDataFinalOperationCompleted);
             }
             this.InvokeAsync("getDataFinal", new object[0], this.getDataFinalOperationCompleted, userState);
         }
         
-        private void OngetDataFinal_Completed(object arg) {
+        private void OngetDataFinalOperationCompleted(object arg) {
             if ((this.getDataFinalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getDataFinalCompleted(this, new getDataFinalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -766,13 +766,13 @@ namespace Estacao.wsNoticia {
         
         public void setDataFinalAsync(System.DateTime novaData, object userState) {
             if ((this.setDataFinalOperationCompleted == null)) {
-                this.setDataFinalOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDataFinal_Completed);
+                this.setDataFinalOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDataFinalOperationCompleted);
             }
             this.InvokeAsync("setDataFinal", new object[] {
                         novaData}, this.setDataFinalOperationCompleted, userState);
         }
         
-        private void OnsetDataFinal_Completed(object arg) {
+        private void OnsetDataFinalOperationCompleted(object arg) {
             if ((this.setDataFinalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setDataFinalCompleted(this, new setDataFinalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -792,13 +792,13 @@ namespace Estacao.wsNoticia {
         
         public void setDataFinalStrAsync(string txtData, object userState) {
             if ((this.setDataFinalStrOperationCompleted == null)) {
-                this.setDataFinalStrOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDataFinalStr_Completed);
+                this.setDataFinalStrOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetDataFinalStrOperationCompleted);
             }
             this.InvokeAsync("setDataFinalStr", new object[] {
                         txtData}, this.setDataFinalStrOperationCompleted, userState);
         }
         
-        private void OnsetDataFinalStr_Completed(object arg) {
+        private void OnsetDataFinalStrOperationCompleted(object arg) {
             if ((this.setDataFinalStrCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setDataFinalStrCompleted(this, new setDataFinalStrCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -817,12 +817,12 @@ namespace Estacao.wsNoticia {
         
         public void getNumeroLinhasAsync(object userState) {
             if ((this.getNumeroLinhasOperationCompleted == null)) {
-                this.getNumeroLinhasOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetNumeroLinhas_Completed);
+                this.getNumeroLinhasOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetNumeroLinhasOperationCompleted);
             }
             this.InvokeAsync("getNumeroLinhas", new object[0], this.getNumeroLinhasOperationCompleted, userState);
         }
         
-        private void OngetNumeroLinhas_Completed(object arg) {
+        private void OngetNumeroLinhasOperationCompleted(object arg) {
             if ((this.getNumeroLinhasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getNumeroLinhasCompleted(this, new getNumeroLinhasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -841,12 +841,12 @@ namespace Estacao.wsNoticia {
         
         public void getPaginasTotalAsync(object userState) {
             if ((this.getPaginasTotalOperationCompleted == null)) {
-                this.getPaginasTotalOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPaginasTotal_Completed);
+                this.getPaginasTotalOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPaginasTotalOperationCompleted);
             }
             this.InvokeAsync("getPaginasTotal", new object[0], this.getPaginasTotalOperationCompleted, userState);
         }
         
-        private void OngetPaginasTotal_Completed(object arg) {
+        private void OngetPaginasTotalOperationCompleted(object arg) {
             if ((this.getPaginasTotalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getPaginasTotalCompleted(this, new getPaginasTotalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -865,12 +865,12 @@ namespace Estacao.wsNoticia {
         
         public void getPaginaAtualAsync(object userState) {
             if ((this.getPaginaAtualOperationCompleted == null)) {
-                this.getPaginaAtualOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPaginaAtual_Completed);
+                this.getPaginaAtualOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPaginaAtualOperationCompleted);
             }
             this.InvokeAsync("getPaginaAtual", new object[0], this.getPaginaAtualOperationCompleted, userState);
         }
         
-        private void OngetPaginaAtual_Completed(object arg) {
+        private void OngetPaginaAtualOperationCompleted(object arg) {
             if ((this.getPaginaAtualCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getPaginaAtualCompleted(this, new getPaginaAtualCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -890,13 +890,13 @@ namespace Estacao.wsNoticia {
         
         public void setPaginaAtualAsync(int novaPagina, object userState) {
             if ((this.setPaginaAtualOperationCompleted == null)) {
-                this.setPaginaAtualOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetPaginaAtual_Completed);
+                this.setPaginaAtualOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetPaginaAtualOperationCompleted);
             }
             this.InvokeAsync("setPaginaAtual", new object[] {
                         novaPagina}, this.setPaginaAtualOperationCompleted, userState);
         }
         
-        private void OnsetPaginaAtual_Completed(object arg) {
+        private void OnsetPaginaAtualOperationCompleted(object arg) {
             if ((this.setPaginaAtualCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setPaginaAtualCompleted(this, new setPaginaAtualCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -915,12 +915,12 @@ namespace Estacao.wsNoticia {
         
         public void getLinhasPorPaginaAsync(object userState) {
             if ((this.getLinhasPorPaginaOperationCompleted == null)) {
-                this.getLinhasPorPaginaOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetLinhasPorPagina_Completed);
+                this.getLinhasPorPaginaOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetLinhasPorPaginaOperationCompleted);
             }
             this.InvokeAsync("getLinhasPorPagina", new object[0], this.getLinhasPorPaginaOperationCompleted, userState);
         }
         
-        private void OngetLinhasPorPagina_Completed(object arg) {
+        private void OngetLinhasPorPaginaOperationCompleted(object arg) {
             if ((this.getLinhasPorPaginaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getLinhasPorPaginaCompleted(this, new getLinhasPorPaginaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -940,13 +940,13 @@ namespace Estacao.wsNoticia {
         
         public void setLinhasPorPaginaAsync(int novaLinha, object userState) {
             if ((this.setLinhasPorPaginaOperationCompleted == null)) {
-                this.setLinhasPorPaginaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetLinhasPorPagina_Completed);
+                this.setLinhasPorPaginaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsetLinhasPorPaginaOperationCompleted);
             }
             this.InvokeAsync("setLinhasPorPagina", new object[] {
                         novaLinha}, this.setLinhasPorPaginaOperationCompleted, userState);
         }
         
-        private void OnsetLinhasPorPagina_Completed(object arg) {
+        private void OnsetLinhasPorPaginaOperationCompleted(object arg) {
             if ((this.setLinhasPorPaginaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.setLinhasPorPaginaCompleted(this, new setLinhasPorPaginaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
