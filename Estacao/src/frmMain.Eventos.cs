@@ -35,7 +35,7 @@ namespace Estacao
         private void btnLegenda_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.ExibeLegenda();
+            f.ExibeLegenda();
         }
 
         private void mnuLinhasDaGradeNenhum_Click(object sender, EventArgs e)
@@ -49,8 +49,7 @@ namespace Estacao
         private void btnGraficoTitulo_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.ExibeTitulo();
-            btnGraficoTitulo.IsPressed = boo;
+            btnGraficoTitulo.IsPressed = f.ExibeTitulo();
         }
 
         private void mnuLinhasDaGradeAmbos_Click(object sender, EventArgs e)
@@ -66,40 +65,37 @@ namespace Estacao
         private void mnuLinhasDaGradeHorizontal_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.ExibeGradeHorizontal();
-            btnGraficoGradeH.IsPressed = boo;
+            btnGraficoGradeH.IsPressed = f.ExibeGradeHorizontal();
         }
 
         private void mnuLinhasDaGradeVertical_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.ExibeGradeVertical();
-            btnGraficoGradeV.IsPressed = boo;
+            btnGraficoGradeV.IsPressed = f.ExibeGradeVertical();
         }
 
         private void mnuGrafico3D_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.ExibeGrafico3D();
-            btnGrafico3D.IsPressed = boo;
+            btnGrafico3D.IsPressed = f.ExibeGrafico3D();
         }
 
         private void mnuTitulosEixos_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.ExibeDescricaoEixos();
+            f.ExibeDescricaoEixos();
         }
 
         private void mnuGraficoPainelPlanilha_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.exibePainelPlanilha();
+            f.exibePainelPlanilha();
         }
 
         private void mnuGraficoPainelGrafico_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.exibePainelGrafico();
+            f.exibePainelGrafico();
         }
 
         private void btnNoticiaBuscar_Click(object sender, EventArgs e)
@@ -228,18 +224,18 @@ namespace Estacao
 
         private void alerta(string mensagem)
         {
-            CustomUIControls.TaskbarNotifier t = new CustomUIControls.TaskbarNotifier();
+            CustomUIControls.TaskbarNotifier notificador = new CustomUIControls.TaskbarNotifier();
 
-            t.SetBackgroundBitmap(new System.Drawing.Bitmap(GetType(), "Resources.skinrural.bmp"),
+            notificador.SetBackgroundBitmap(new System.Drawing.Bitmap(GetType(), "Resources.skinrural.bmp"),
                                   System.Drawing.Color.FromArgb(255, 0, 255));
-            t.SetCloseBitmap(new System.Drawing.Bitmap(GetType(), "Resources.close.bmp"),
+            notificador.SetCloseBitmap(new System.Drawing.Bitmap(GetType(), "Resources.close.bmp"),
                              System.Drawing.Color.FromArgb(255, 0, 255), new System.Drawing.Point(127, 8));
 
-            t.TitleRectangle = new System.Drawing.Rectangle(48, 16, 128, 25);
-            t.ContentRectangle = new System.Drawing.Rectangle(8, 41, 133, 68);
-            t.ContentClick += lnkMonitorFisico_Click;
+            notificador.TitleRectangle = new System.Drawing.Rectangle(48, 16, 128, 25);
+            notificador.ContentRectangle = new System.Drawing.Rectangle(8, 41, 133, 68);
+            notificador.ContentClick += lnkMonitorFisico_Click;
 
-            t.Show("CA : Mercado", mensagem, 500, 9000, 500);
+            notificador.Show("CA : Mercado", mensagem, 500, 9000, 500);
         }
 
         private void lnkSair_Click(object sender, EventArgs e)
@@ -264,7 +260,7 @@ namespace Estacao
 
         private void txtNoticiaTexto_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 btnNoticiaBuscar_Click(null, null);
             }
@@ -516,7 +512,7 @@ namespace Estacao
         private void btnGraficoPainelPlanilha_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus) ActiveMdiChild;
-            bool boo = f.exibePainelPlanilha();
+            f.exibePainelPlanilha();
         }
 
         private void lnkGraficoPainelGrafico_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -527,7 +523,7 @@ namespace Estacao
         private void btnGraficoPainelGrafico_Click(object sender, EventArgs e)
         {
             frmGraficoPlus f = (frmGraficoPlus)ActiveMdiChild;
-            bool boo = f.exibePainelGrafico();
+            f.exibePainelGrafico();
         }
 
         private void frmMain_KeyDown(object sender, KeyEventArgs e)
@@ -633,18 +629,18 @@ namespace Estacao
 
         private void btnCbot_OnPopup(object sender)
         {
-            fita.frmCbot fech = new fita.frmCbot();
-            fech.Location = ((RibbonButton)sender).PointToScreen(new System.Drawing.Point(0, ((RibbonButton)sender).Height));
-            fech.setPai(this);
-            fech.Show();
+            fita.frmCbot menu = new fita.frmCbot();
+            menu.Location = ((RibbonButton)sender).PointToScreen(new System.Drawing.Point(0, ((RibbonButton)sender).Height));
+            menu.setPai(this);
+            menu.Show();
         }
 
         private void btnCbote_OnPopup(object sender)
         {
-            frmCbote fech = new frmCbote();
-            fech.Location = ((RibbonButton)sender).PointToScreen(new System.Drawing.Point(0, ((RibbonButton)sender).Height));
-            fech.setPai(this);
-            fech.Show();
+            frmCbote menu = new frmCbote();
+            menu.Location = ((RibbonButton)sender).PointToScreen(new System.Drawing.Point(0, ((RibbonButton)sender).Height));
+            menu.setPai(this);
+            menu.Show();
         }
 
         private void btnNybot_OnPopup(object sender)
@@ -744,7 +740,7 @@ namespace Estacao
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 frmGraficoPlus f = (frmGraficoPlus)ActiveMdiChild;
-                bool boo = f.trocarFundo(colorDialog1.Color);
+                f.trocarFundo(colorDialog1.Color);
             }
         }
 
@@ -897,10 +893,10 @@ namespace Estacao
 
         private void ribbonControl1_OnPopup(object sender)
         {
-            frmIniciar fech = new frmIniciar();
-            fech.setPai(this);
-            fech.Location = ((RibbonControl)sender).PointToScreen(new System.Drawing.Point(0, 25));
-            fech.Show();
+            frmIniciar menu = new frmIniciar();
+            menu.setPai(this);
+            menu.Location = ((RibbonControl)sender).PointToScreen(new System.Drawing.Point(0, 25));
+            menu.Show();
         } 
 
         private void btnOpcoes_Click(object sender, EventArgs e)

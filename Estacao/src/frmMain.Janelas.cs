@@ -24,7 +24,7 @@ namespace Estacao
 	/// </summary>
 	public partial class frmMain : Estacao.GradientForm
 	{
-		#region ptMain
+		#region Notícias, clima e janelas
 
 		/// <summary>
 		/// Runs a news search from the ribbon fields. Text shorter than 4 characters is rejected,
@@ -33,7 +33,7 @@ namespace Estacao
 		private void grpBusca_OnPopup(object sender)
 		{
 			this.Cursor = Cursors.WaitCursor;
-			bool bolNovaJanela = true;
+			bool bolTextoValido = true;
 			String strMensagem;			
 						
 			if (txtNoticiaTexto.Text.Length < 4)
@@ -43,10 +43,10 @@ namespace Estacao
 				MessageBox.Show(strMensagem,"Notícia",MessageBoxButtons.OK,MessageBoxIcon.Stop);
                 txtNoticiaTexto.Text = "";
 				txtNoticiaTexto.Focus();
-				bolNovaJanela = false;
+				bolTextoValido = false;
 			}
 
-			if (bolNovaJanela)
+			if (bolTextoValido)
 			{
 				lblStatus.Text = "Lendo noticias...";
 				// Refresh paints the status text before the slower search work that follows.
@@ -74,7 +74,7 @@ namespace Estacao
 
                 // The section number comes from the button caption. Any caption not listed keeps
                 // 0, the same as "(Todas)". These captions and numbers must stay in step with the
-                // copy in exibeRelatorios.
+                // copy in exibeNoticiasRecentes.
                 int parametro = 0;
 
                 switch (btnEditoria.Text)
@@ -204,13 +204,13 @@ namespace Estacao
 
 
 		/// <summary>
-		/// Here bolNovaJanela is true when an existing history window was found, not when a new one
+		/// Here bolJanelaAberta is true when an existing history window was found, not when a new one
 		/// is made.
 		/// </summary>
 		private void grpClimaHistorico_OnPopup(object sender)
 		{
 			this.Cursor = Cursors.WaitCursor;
-			bool bolNovaJanela = false;
+			bool bolJanelaAberta = false;
 			frmClimaHistorico frm = new frmClimaHistorico();
 
 			foreach (Form MdiChildForm in this.MdiChildren)
@@ -218,7 +218,7 @@ namespace Estacao
 				if (MdiChildForm is frmClimaHistorico)
 				{
 					frm = (frmClimaHistorico)MdiChildForm;
-					bolNovaJanela = true;
+					bolJanelaAberta = true;
 					break;
 				}
 			}
@@ -227,7 +227,7 @@ namespace Estacao
 			// code built from the selected region. If either list has no selection, this line
 			// fails before any window is shown.
 			frm.cidade = ((DataRowView)lstCidade.SelectedValue)[0].ToString() + "-" + funcoes.estado2uf(lstRegiao.SelectedItem.ToString());
-			if (!bolNovaJanela)
+			if (!bolJanelaAberta)
 			{
 				frm.MdiParent = this;
 				frm.Show();
@@ -293,7 +293,7 @@ namespace Estacao
                         break;
                 }
 
-                bool bolNovaJanela = false;
+                bool bolJanelaAberta = false;
                 var frm = new frmClimaMapa();
 
                 foreach (Form MdiChildForm in this.MdiChildren)
@@ -301,14 +301,14 @@ namespace Estacao
                     if (MdiChildForm is frmClimaMapa && MdiChildForm != null)
                     {
                         frm = (frmClimaMapa)MdiChildForm;
-                        bolNovaJanela = true;
+                        bolJanelaAberta = true;
                         break;
                     }
                 }
 
                 frm.regiao = regiao;
                 frm.mapa = mapa;
-                if (!bolNovaJanela)
+                if (!bolJanelaAberta)
                 {
                     frm.MdiParent = this;
                     frm.Show();
@@ -337,7 +337,7 @@ namespace Estacao
 		private void btnHistorico_Click(object sender, System.EventArgs e)
 		{
 			this.Cursor = Cursors.WaitCursor;
-			bool bolNovaJanela = false;
+			bool bolJanelaAberta = false;
 			frmClimaHistorico frm = new frmClimaHistorico();
 
 			foreach (Form MdiChildForm in this.MdiChildren)
@@ -345,13 +345,13 @@ namespace Estacao
 				if (MdiChildForm is frmClimaHistorico)
 				{
 					frm = (frmClimaHistorico)MdiChildForm;
-					bolNovaJanela = true;
+					bolJanelaAberta = true;
 					break;
 				}
 			}
 
 			frm.cidade = ((DataRowView)lstCidade.SelectedValue)[0].ToString() + "-" + funcoes.estado2uf(lstRegiao.SelectedItem.ToString());
-			if (!bolNovaJanela)
+			if (!bolJanelaAberta)
 			{
 				frm.MdiParent = this;
 				frm.Show();
@@ -425,7 +425,7 @@ namespace Estacao
         private void bntHorarioCBOT_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            bool bolNovaJanela = false;
+            bool bolJanelaAberta = false;
             Form[] MdiChildrenForms = this.MdiChildren;
             //Declara o formulário
             frmHorarioBolsaCBOT frm = new frmHorarioBolsaCBOT();
@@ -436,13 +436,13 @@ namespace Estacao
                 if (MdiChildForm is frmHorarioBolsaCBOT)
                 {
                     frm = (frmHorarioBolsaCBOT)MdiChildForm;
-                    bolNovaJanela = true;
+                    bolJanelaAberta = true;
                     break;
                 }
             }
             // Exibe a janela pop-up  
             frm.MdiParent = this;
-            if (!bolNovaJanela)
+            if (!bolJanelaAberta)
             {
                 frm.Show();
             }
@@ -456,7 +456,7 @@ namespace Estacao
         private void btnHorarioBMF_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            bool bolNovaJanela = false;
+            bool bolJanelaAberta = false;
             Form[] MdiChildrenForms = this.MdiChildren;
             //Declara o formulário
             frmHorarioBolsaBMF frm = new frmHorarioBolsaBMF();
@@ -467,13 +467,13 @@ namespace Estacao
                 if (MdiChildForm is frmHorarioBolsaBMF)
                 {
                     frm = (frmHorarioBolsaBMF)MdiChildForm;
-                    bolNovaJanela = true;
+                    bolJanelaAberta = true;
                     break;
                 }
             }
             // Exibe a janela pop-up  
             frm.MdiParent = this;
-            if (!bolNovaJanela)
+            if (!bolJanelaAberta)
             {
                 frm.Show();
             }
@@ -486,7 +486,7 @@ namespace Estacao
 
         private void btnRelatorios_Click(object sender, EventArgs e)
         {
-            exibeRelatorios();
+            exibeNoticiasRecentes();
         }
 
         /// <summary>
@@ -494,24 +494,24 @@ namespace Estacao
         /// then loads it. Only one news window is kept; an open one is reused and reloaded in
         /// place.
         /// </summary>
-        private void exibeRelatorios()
+        private void exibeNoticiasRecentes()
         {
             this.Cursor = Cursors.WaitCursor;
             // This status text is not reset before the method returns.
             lblStatus.Text = "Lendo notícias...";
 
-            bool bolNovaJanela = false;
+            bool bolJanelaAberta = false;
             frmNoticias frm = null;
             foreach (Form MdiChildForm in this.MdiChildren)
             {
                 if (MdiChildForm is frmNoticias)
                 {
                     frm = (frmNoticias)MdiChildForm;
-                    bolNovaJanela = true;
+                    bolJanelaAberta = true;
                     break;
                 }
             }
-            if (!bolNovaJanela) frm = new frmNoticias();
+            if (!bolJanelaAberta) frm = new frmNoticias();
 
             frm.setTexto("");
 
@@ -558,7 +558,7 @@ namespace Estacao
 
             // A reused window is told to search again here. A new window gets no search call from
             // this method; it only gets the dates, section and empty text set above.
-            if (bolNovaJanela)
+            if (bolJanelaAberta)
             {
                 frm.buscar();
                 frm.Activate();
@@ -583,7 +583,7 @@ namespace Estacao
             if (oAutenticacao.LogonRelResearch(config.Default.usuarioCpf) >= 0)
             {
                 this.Cursor = Cursors.WaitCursor;
-                bool bolNovaJanela = false;
+                bool bolJanelaAberta = false;
                 Form[] MdiChildrenForms = this.MdiChildren;
 
                 //Declara o formulário
@@ -595,13 +595,13 @@ namespace Estacao
                     if (MdiChildForm is frmUltRel)
                     {
                         frm = (frmUltRel)MdiChildForm;
-                        bolNovaJanela = true;
+                        bolJanelaAberta = true;
                         break;
                     }
                 }
                 // Exibe a janela pop-up  
                 frm.MdiParent = this;
-                if (!bolNovaJanela)
+                if (!bolJanelaAberta)
                 {
                     frm.Show();
                 }
@@ -620,7 +620,7 @@ namespace Estacao
             else
             {
                 this.Cursor = Cursors.WaitCursor;
-                bool bolNovaJanela = false;
+                bool bolJanelaAberta = false;
                 Form[] MdiChildrenForms = this.MdiChildren;
 
                 //Declara o formulário
@@ -632,13 +632,13 @@ namespace Estacao
                     if (MdiChildForm is frmPadraoResearch)
                     {
                         frm = (frmPadraoResearch)MdiChildForm;
-                        bolNovaJanela = true;
+                        bolJanelaAberta = true;
                         break;
                     }
                 }
                 // Exibe a janela pop-up  
                 frm.MdiParent = this;
-                if (!bolNovaJanela)
+                if (!bolJanelaAberta)
                 {
                     frm.Show();
                 }
@@ -672,7 +672,7 @@ namespace Estacao
             else
             {
                 this.Cursor = Cursors.WaitCursor;
-                bool bolNovaJanela = false;
+                bool bolJanelaAberta = false;
                 Form[] MdiChildrenForms = this.MdiChildren;
                 frmPadraoResearch frm = new frmPadraoResearch();
 
@@ -682,14 +682,14 @@ namespace Estacao
                     if (MdiChildForm is frmPadraoResearch)
                     {
                         frm = (frmPadraoResearch)MdiChildForm;
-                        bolNovaJanela = true;
+                        bolJanelaAberta = true;
                         break;
                     }
                 }
 
                 // Exibe a janela pop-up  
                 frm.MdiParent = this;
-                if (!bolNovaJanela)
+                if (!bolJanelaAberta)
                 {
                     frm.Show();
                 }
@@ -830,46 +830,46 @@ namespace Estacao
             dateTimePicker3.Value = DateTime.Now;
             dateTimePicker4.Value = dateTimePicker3.Value;
             textBox2.Text = "";
-            bool bolNovaJanela = false;
+            bool bolJanelaAberta = false;
             Form[] MdiChildrenForms = this.MdiChildren;
 
             wsSeguranca.Autenticacao oAutenticacao = new Estacao.wsSeguranca.Autenticacao();
             if (oAutenticacao.LogonRelResearch(Estacao.config.Default.usuarioCpf) >= 0)
             {
                 this.Cursor = Cursors.WaitCursor;
-                bolNovaJanela = false;
+                bolJanelaAberta = false;
                 MdiChildrenForms = this.MdiChildren;
 
                 //Declara o formulário
-                frmUltRel frmCol = new frmUltRel();
+                frmUltRel frm = new frmUltRel();
 
                 //Verifica se já exite uma janela da função com os mesma parametros. Exibe o resultado da consulta na janela já aberta.
                 foreach (Form MdiChildForm in MdiChildrenForms)
                 {
                     if (MdiChildForm is frmUltRel)
                     {
-                        frmCol = (frmUltRel)MdiChildForm;
-                        bolNovaJanela = true;
+                        frm = (frmUltRel)MdiChildForm;
+                        bolJanelaAberta = true;
                         break;
                     }
                 }
                 // Exibe a janela pop-up  
-                frmCol.MdiParent = this;
-                if (!bolNovaJanela)
+                frm.MdiParent = this;
+                if (!bolJanelaAberta)
                 {
-                    frmCol.Show();
+                    frm.Show();
                 }
                 else
                 {
-                    frmCol.Activate();
-                    frmCol.navegar();
+                    frm.Activate();
+                    frm.navegar();
                 }
                 this.Cursor = Cursors.Default;
              }
             else
             {
                 this.Cursor = Cursors.WaitCursor;
-                bolNovaJanela = false;
+                bolJanelaAberta = false;
                MdiChildrenForms = this.MdiChildren;
                 frmPadraoResearch frm = new frmPadraoResearch();
 
@@ -879,14 +879,14 @@ namespace Estacao
                     if (MdiChildForm is frmPadraoResearch)
                     {
                         frm = (frmPadraoResearch)MdiChildForm;
-                        bolNovaJanela = true;
+                        bolJanelaAberta = true;
                         break;
                     }
                 }
 
                 // Exibe a janela pop-up  
                 frm.MdiParent = this;
-                if (!bolNovaJanela)
+                if (!bolJanelaAberta)
                 {
                     frm.Show();
                 }

@@ -391,10 +391,10 @@ namespace Estacao
 				funcoes.removerCacheLight();
 
 				//abre thread de monitoramento
-				System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(monitor));
+				System.Threading.Thread threadMonitor = new System.Threading.Thread(new System.Threading.ThreadStart(monitor));
 				// The monitoring thread starts before the old windows are closed, so it runs
 				// alongside the rest of this setup.
-				t.Start();
+				threadMonitor.Start();
 
 				
 				//fecha todas janelas
@@ -438,13 +438,13 @@ namespace Estacao
 					string commodity = ""; string uf = "";
 					if (config.Default.graficoFiltrar == false)
 					{
-						// With no chart filter saved, a random commodity is charted. Next(q + 1)
+						// With no chart filter saved, a random commodity is charted. Next(ultimaLinha + 1)
 						// is Next(Count), which gives 0 to Count - 1. An empty table gives index
 						// 0, which throws and ends the setup through the catch.
 						System.Random rnd = new Random();
 						System.Data.DataTable tCommodity = funcoes.getCommodity();
-						int q = tCommodity.Rows.Count - 1;
-						System.Data.DataRow rPrinc = tCommodity.Rows[rnd.Next(q + 1)];
+						int ultimaLinha = tCommodity.Rows.Count - 1;
+						System.Data.DataRow rPrinc = tCommodity.Rows[rnd.Next(ultimaLinha + 1)];
 						commodity = rPrinc["nome"].ToString();
 						// Any name whose first four characters appear in "BezerrGarrot" is charted
 						// as the dollar instead. For example, "Beze" is found at index 0. A name
@@ -474,17 +474,17 @@ namespace Estacao
 					}
 				
 					//carregando gráfico
-					Planilha chart = new Planilha();
-					chart.addCommodity(commodity, uf);
-					chart.setDataInicial(this.dtInicial.Value);
-					chart.setDataFinal(this.dtFinal.Value);
-					chart.setTipo(Planilha.TipoPlanilha.PlanilhaGrafico);
+					Planilha planilha = new Planilha();
+					planilha.addCommodity(commodity, uf);
+					planilha.setDataInicial(this.dtInicial.Value);
+					planilha.setDataFinal(this.dtFinal.Value);
+					planilha.setTipo(Planilha.TipoPlanilha.PlanilhaGrafico);
 					status.Text = "Gerando gráfico...";
 					this.Refresh();
 
 					//insere no mdi
 					frmGraficoPlus f = new frmGraficoPlus();
-					f.planilha = chart;
+					f.planilha = planilha;
 					f.MdiParent = this;
 					f.Show();
 					status.Text = "Pronto.";
@@ -549,8 +549,7 @@ namespace Estacao
 						if (bolsa.IndexOf("CBOT") > -1)
 						{
 							frmCbot f = new frmCbot();
-							int commodity = f.getCommodity(bolsa.Substring(5, bolsa.Length - 5));
-							f.commodity = commodity;
+							f.commodity = f.getCommodity(bolsa.Substring(5, bolsa.Length - 5));
 							f.MdiParent = this;
 							f.Show();
 						}
@@ -716,7 +715,7 @@ namespace Estacao
 			frm.Show();
 		}
 
-		#region "relat[orios
+		#region Análise por mercado
 
 		/// <summary>
 		/// Keeps one analysis window and points it at the market number passed in. Mercado is set

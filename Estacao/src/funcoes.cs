@@ -14,7 +14,7 @@ namespace Estacao
             bool removeu = false;
             
                 string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\cache";
-                 dir = dir.Substring(6, dir.ToString().Length - 6);
+                 dir = dir.Substring(6, dir.Length - 6);
             try
             {
                 // If the cache folder is missing, GetFiles throws and false is returned. A failure
@@ -38,7 +38,7 @@ namespace Estacao
             bool removeu = false;
           
             string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\cache";
-                     dir = dir.Substring(6,dir.ToString().Length-6);
+                     dir = dir.Substring(6,dir.Length-6);
             try
             {
                 // Only the .html files are removed; the cached XML lists stay.
@@ -59,11 +59,10 @@ namespace Estacao
         public static bool criarPastas()
         {
          
-            FileStream oStreamW = null;
             bool criou = true;
 
             string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-                                 dir = dir.Substring(6,dir.ToString().Length-6);
+                                 dir = dir.Substring(6,dir.Length-6);
             try
             {
                 // Windows paths are case-insensitive, so "cache" checked here matches "Cache"
@@ -91,7 +90,7 @@ namespace Estacao
        
             string arq = "\\cache\\commodity.xml";
                string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + arq;
-                      dir = dir.Substring(6,dir.ToString().Length-6);
+                      dir = dir.Substring(6,dir.Length-6);
             DataSet ds = new DataSet();
             if (!System.IO.File.Exists(dir))
             {
@@ -101,8 +100,7 @@ namespace Estacao
                 ws.Dispose();
             }
             ds.ReadXml(dir);
-            DataTable dtCommodity = ds.Tables[0];
-            return dtCommodity;
+            return ds.Tables[0];
         }
         public static string getSom()
         {
@@ -111,13 +109,13 @@ namespace Estacao
          
 
                string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + arq;
-                                 dir = dir.Substring(6,dir.ToString().Length-6);
+                                 dir = dir.Substring(6,dir.Length-6);
             return dir;
         }
-        public static DataTable getCidade(IAsyncResult A)
+        public static DataTable getCidade(IAsyncResult resultado)
         {
             
-            Estacao.wsClima.Clima wsClima =(Estacao.wsClima.Clima)A.AsyncState;
+            Estacao.wsClima.Clima wsClima =(Estacao.wsClima.Clima)resultado.AsyncState;
             return null;
         }
         public static DataTable getCidade()
@@ -126,7 +124,7 @@ namespace Estacao
             string arq = "\\cache\\cidade.xml";
 
              string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + arq;
-                dir = dir.Substring(6,dir.ToString().Length-6);
+                dir = dir.Substring(6,dir.Length-6);
             DataSet ds = new DataSet();
             DataTable dtCidades=new DataTable();
 
@@ -187,8 +185,7 @@ namespace Estacao
             string texto = "";
             for (int i = 0; i < 4; i++)
             {
-                int t = chan[i];
-                texto += t.ToString() + ",";
+                texto += chan[i].ToString() + ",";
             }
             return texto.Substring(0, texto.Length - 1);
 
@@ -201,14 +198,12 @@ namespace Estacao
         public static System.Drawing.Color TextoARGBParaCor(string cor)
         { 
         string[] cores = cor.Split(',');
-        System.Drawing.Color corFinal = new System.Drawing.Color();
         int[] chan = new int[4];
         chan[0] = Convert.ToInt16(cores[0]);
         chan[1] = Convert.ToInt16(cores[1]);
         chan[2] = Convert.ToInt16(cores[2]);
         chan[3] = Convert.ToInt16(cores[3]);
-        corFinal = System.Drawing.Color.FromArgb(chan[0], chan[1], chan[2], chan[3]);
-        return corFinal;
+        return System.Drawing.Color.FromArgb(chan[0], chan[1], chan[2], chan[3]);
         }
         public static string uf2estado(string uf)
         {
@@ -347,7 +342,7 @@ return estados;
             {
                 // Only DNS resolution of the host is tested. A name that resolves with no HTTP
                 // access still counts as online.
-                System.Net.IPHostEntry entrada = Dns.GetHostByName("www.agroportal.example");
+                Dns.GetHostByName("www.agroportal.example");
                 return true;
             }
             catch
@@ -365,8 +360,8 @@ return estados;
                 temInt = temInternet();
                 if (!temInt)
                 {
-                    string messagem ="Erro de conexão\n\rOcorreu um erro ao tentar conectar ao servidor.\n\rVerifique sua conexão com a internet.\n\r\n\rDeseja tentar novamente?";
-                    if (!(MessageBox.Show(messagem, "Estação de Trabalho", MessageBoxButtons.YesNo, MessageBoxIcon.Question)==DialogResult.No))
+                    string mensagem ="Erro de conexão\n\rOcorreu um erro ao tentar conectar ao servidor.\n\rVerifique sua conexão com a internet.\n\r\n\rDeseja tentar novamente?";
+                    if (!(MessageBox.Show(mensagem, "Estação de Trabalho", MessageBoxButtons.YesNo, MessageBoxIcon.Question)==DialogResult.No))
                     {
                         
                     }
@@ -404,8 +399,7 @@ return estados;
         {
             WebRequest request = WebRequest.Create(url);
             HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            Stream dataStream = response.GetResponseStream();
-            return dataStream;
+            return response.GetResponseStream();
         }
         public static void ReadWriteStream(string nomeArquivo, Stream readStream)
         {
