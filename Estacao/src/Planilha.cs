@@ -407,34 +407,34 @@ namespace Estacao
                 // With Ambos, each commodity takes two adjacent columns, reais then dollars:
                 // commodity 0 uses 2 and 3, commodity 1 uses 4 and 5. Otherwise it takes the
                 // single column commodity + 2.
-                int culunaCommodity = (moeda == TipoMoeda.Ambos) ? (commodity * 2) + 2 : commodity + 2;
+                int colunaCommodity = (moeda == TipoMoeda.Ambos) ? (commodity * 2) + 2 : commodity + 2;
                 int linhaCommodity = 1;
 
                 if (moeda == TipoMoeda.Ambos)
                 {
-                    grade.Columns[culunaCommodity].AutoSizeMode = SourceGrid.AutoSizeMode.EnableStretch;
-                    grade[linhaCommodity, culunaCommodity] = new SourceGrid.Cells.Cell(nomeCommodityUF);
-                    grade[linhaCommodity, culunaCommodity].View = viewCellTitulo;
+                    grade.Columns[colunaCommodity].AutoSizeMode = SourceGrid.AutoSizeMode.EnableStretch;
+                    grade[linhaCommodity, colunaCommodity] = new SourceGrid.Cells.Cell(nomeCommodityUF);
+                    grade[linhaCommodity, colunaCommodity].View = viewCellTitulo;
                     // The title spans both columns, over a second title row, so the next row of
                     // data starts one lower.
-                    grade[linhaCommodity, culunaCommodity + 1] = null;
-                    grade[linhaCommodity, culunaCommodity].ColumnSpan = 2;
+                    grade[linhaCommodity, colunaCommodity + 1] = null;
+                    grade[linhaCommodity, colunaCommodity].ColumnSpan = 2;
                     linhaCommodity++;
 
-                    grade[linhaCommodity, culunaCommodity] = new SourceGrid.Cells.Cell(nomeCommodityUF);
-                    grade[linhaCommodity, culunaCommodity].View = viewCellTitulo;
-                    grade[linhaCommodity, culunaCommodity + 1] = new SourceGrid.Cells.Cell(nomeCommodityUF);
-                    grade[linhaCommodity, culunaCommodity + 1].View = viewCellTitulo;
+                    grade[linhaCommodity, colunaCommodity] = new SourceGrid.Cells.Cell(nomeCommodityUF);
+                    grade[linhaCommodity, colunaCommodity].View = viewCellTitulo;
+                    grade[linhaCommodity, colunaCommodity + 1] = new SourceGrid.Cells.Cell(nomeCommodityUF);
+                    grade[linhaCommodity, colunaCommodity + 1].View = viewCellTitulo;
                     linhaCommodity++;
-                    grade.Columns[culunaCommodity].Width = 80;
-                    grade.Columns[culunaCommodity + 1].Width = 80;
+                    grade.Columns[colunaCommodity].Width = 80;
+                    grade.Columns[colunaCommodity + 1].Width = 80;
                 }
                 else
                 {
-                    grade[linhaCommodity, culunaCommodity] = new SourceGrid.Cells.Cell(nomeCommodityUF);
-                    grade[linhaCommodity, culunaCommodity].View = viewCellTitulo;
+                    grade[linhaCommodity, colunaCommodity] = new SourceGrid.Cells.Cell(nomeCommodityUF);
+                    grade[linhaCommodity, colunaCommodity].View = viewCellTitulo;
                     linhaCommodity++;
-                    grade.Columns[culunaCommodity].Width = 120;
+                    grade.Columns[colunaCommodity].Width = 120;
                 }
 
                 if (tipo == TipoPlanilha.Planilha)
@@ -468,18 +468,18 @@ namespace Estacao
 
                         if (moeda == TipoMoeda.Ambos)
                         {
-                            grade[linha, culunaCommodity] = cellReal;
-                            grade[linha, culunaCommodity + 1] = cellDolar;
+                            grade[linha, colunaCommodity] = cellReal;
+                            grade[linha, colunaCommodity + 1] = cellDolar;
                         }
                         else
                         {
                             if (moeda == TipoMoeda.Real)
                             {
-                                grade[linha, culunaCommodity] = cellReal;
+                                grade[linha, colunaCommodity] = cellReal;
                             }
                             else
                             {
-                                grade[linha, culunaCommodity] = cellDolar;
+                                grade[linha, colunaCommodity] = cellDolar;
                             }
                         }
                     }
@@ -491,14 +491,14 @@ namespace Estacao
 
                 // Clears the cells that the "Cotações:" title will cover through ColumnSpan, so no
                 // cell lies under the span.
-                for (int linha = 1; linha <= culunaCommodity; linha++)
+                for (int coluna = 1; coluna <= colunaCommodity; coluna++)
                 {
-                    grade[linhaCommodity, linha] = null;
+                    grade[linhaCommodity, coluna] = null;
                 }
 
                 grade[linhaCommodity, 1] = new SourceGrid.Cells.Cell("Cotações:");
                 grade[linhaCommodity, 1].View = viewCellTitulo;
-                grade[linhaCommodity, 1].ColumnSpan = culunaCommodity;
+                grade[linhaCommodity, 1].ColumnSpan = colunaCommodity;
 
                 linhaCommodity++;
 
@@ -609,8 +609,8 @@ namespace Estacao
             aCores[9] = Color.Olive;
 
             // The R$ symbol is used only for Real. Both Dolar and Ambos show US$ in the tooltips.
-            String simb = ((int)moeda==(int)TipoMoeda.Real) ? "R$ " : "US$ ";
-            int precisao = ((int)moeda == (int)TipoMoeda.Real) ? 1 : 2;
+            String simb = (moeda == TipoMoeda.Real) ? "R$ " : "US$ ";
+            int precisao = (moeda == TipoMoeda.Real) ? 1 : 2;
 
             dotnetCHARTING.WinForms.SeriesCollection s = new dotnetCHARTING.WinForms.SeriesCollection();
 
@@ -663,7 +663,7 @@ namespace Estacao
         public float getMinimo()
         {
             float minima;
-            ArrayList valores = ((int)moeda == (int)TipoMoeda.Real) ? aEst : aEstDol;
+            ArrayList valores = (moeda == TipoMoeda.Real) ? aEst : aEstDol;
 
             minima = ((wsCommodity.StatsCommodity)valores[0]).fMinima;
 

@@ -33,13 +33,13 @@ namespace Estacao
         public System.Windows.Forms.Timer animacao;
         private mRibbon.RibbonButton btnSobre;
         private SimpleTabPage tp;
-        public string linha4;
-        public string linha5;
-        public string linha6;
-        public string linha7;
-        public string linha8;
-        public string linha9;
-        public string linha10;
+        public string corColuna4;
+        public string corColuna5;
+        public string corColuna6;
+        public string corColuna7;
+        public string corColuna8;
+        public string corColuna9;
+        public string corColuna10;
         public delegateAtualizar delegateatualizar;
 
         protected override void Dispose(bool disposing)
@@ -456,16 +456,16 @@ namespace Estacao
                     decimal valor1 = row["valor1"].ToString().Equals("") ? 0 : (decimal)row["valor1"];
                     decimal valor0 = row["valor0"].ToString().Equals("") ? 0 : (decimal)row["valor0"];
 
-                    // This initial value of aa is always overwritten inside the column loop when
+                    // This initial value of variacao is always overwritten inside the column loop when
                     // both the column value and valor0 are positive; otherwise it only feeds the
                     // colour choice for that cell.
-                    decimal aa = (1 - (row[9].ToString().Equals("") ? 0 : (decimal)row[9])) / 100;
+                    decimal variacao = (1 - (row[9].ToString().Equals("") ? 0 : (decimal)row[9])) / 100;
 
                     grade[firstRow + i, 1] = new Cell(row[0].ToString());
                     grade[firstRow + i, 1].View = tituloView;
                     grade[firstRow + i, 2] = new Cell(row[1].ToString());
                     grade[firstRow + i, 2].View = celulaView;
-                    aa -= (decimal)0.01;
+                    variacao -= (decimal)0.01;
                     
                     decimal hora = row[2].ToString().Equals("") ? 0 : (decimal)row[2];
                     decimal hoje = row[3].ToString().Equals("") ? 0 : (decimal)row[3];
@@ -486,7 +486,7 @@ namespace Estacao
                         {
                             decimal valor = (decimal)row[k];
                             if (valor > 0 && valor0 > 0)
-                                aa = (valor0 > 0) ? valor0 * 100 / valor - 100  : 0;
+                                variacao = (valor0 > 0) ? valor0 * 100 / valor - 100  : 0;
                             
                             if (valor > 0)
                             {
@@ -494,7 +494,7 @@ namespace Estacao
                             // Source column 2 is drawn with the plain GraficoView, so it never
                             // gets the rise/fall colour.
                             if (k == 2) grade[ firstRow + i, k + 1].View = GraficoView;
-                            else grade[firstRow + i, k + 1].View = aa < 0 ? modelo(-1) : (aa > 0 ? modelo(1) : modelo(0));
+                            else grade[firstRow + i, k + 1].View = variacao < 0 ? modelo(-1) : (variacao > 0 ? modelo(1) : modelo(0));
                             }
                         }
                         catch (Exception)
@@ -516,36 +516,36 @@ namespace Estacao
                 // The variations section starts one row after the price rows, leaving an empty
                 // spacer row; it needs one title row, one header row and one row per commodity,
                 // hence Count + 2 extra rows.
-                int t2 = grade.Rows.Count + 1;
+                int linhaVariacoes = grade.Rows.Count + 1;
                 // TotalLinAnim is the exclusive upper bound for the random highlight row, so only
                 // price rows 3..Count+2 are ever highlighted, never the variations section.
                 TotalLinAnim = commodities.Rows.Count + 3;
-                grade.Redim(t2 + commodities.Rows.Count + 2, 12);
+                grade.Redim(linhaVariacoes + commodities.Rows.Count + 2, 12);
 
-                grade[t2, 0] = new Cell("Variações");
-                grade[t2, 0].ColumnSpan = TotalColunas;
-                grade[t2, 0].View = subTituloView;
-                grade[t2, 0].Row.Height = 24;
+                grade[linhaVariacoes, 0] = new Cell("Variações");
+                grade[linhaVariacoes, 0].ColumnSpan = TotalColunas;
+                grade[linhaVariacoes, 0].View = subTituloView;
+                grade[linhaVariacoes, 0].Row.Height = 24;
 
-                t2++;
-                grade[t2, 0] = Planilha.celulaCabecalho("");
-                grade[t2, 1] = Planilha.celulaCabecalho("Commodity");
-                grade[t2, 2] = Planilha.celulaCabecalho("Hora");
-                grade[t2, 3] = Planilha.celulaCabecalho("Hoje");
-                grade[t2, 4] = Planilha.celulaCabecalho("Ontem");
-                grade[t2, 5] = Planilha.celulaCabecalho("15 dias");
-                grade[t2, 6] = Planilha.celulaCabecalho("30 dias");
-                grade[t2, 7] = Planilha.celulaCabecalho("180 dias");
-                grade[t2, 8] = Planilha.celulaCabecalho("1 ano");
-                grade[t2, 9] = Planilha.celulaCabecalho("2 anos");
-                grade[t2, 10] = Planilha.celulaCabecalho("3 anos");
-                grade[t2, 11] = Planilha.celulaCabecalho("");
-                t2++;
+                linhaVariacoes++;
+                grade[linhaVariacoes, 0] = Planilha.celulaCabecalho("");
+                grade[linhaVariacoes, 1] = Planilha.celulaCabecalho("Commodity");
+                grade[linhaVariacoes, 2] = Planilha.celulaCabecalho("Hora");
+                grade[linhaVariacoes, 3] = Planilha.celulaCabecalho("Hoje");
+                grade[linhaVariacoes, 4] = Planilha.celulaCabecalho("Ontem");
+                grade[linhaVariacoes, 5] = Planilha.celulaCabecalho("15 dias");
+                grade[linhaVariacoes, 6] = Planilha.celulaCabecalho("30 dias");
+                grade[linhaVariacoes, 7] = Planilha.celulaCabecalho("180 dias");
+                grade[linhaVariacoes, 8] = Planilha.celulaCabecalho("1 ano");
+                grade[linhaVariacoes, 9] = Planilha.celulaCabecalho("2 anos");
+                grade[linhaVariacoes, 10] = Planilha.celulaCabecalho("3 anos");
+                grade[linhaVariacoes, 11] = Planilha.celulaCabecalho("");
+                linhaVariacoes++;
 
-                for (int i = t2; i < grade.RowsCount; i++)
+                for (int i = linhaVariacoes; i < grade.RowsCount; i++)
                 {
-                    var de = i - t2 + 1;
-                    grade[i, 0] = Planilha.celulaCabecalho(de.ToString());
+                    var numero = i - linhaVariacoes + 1;
+                    grade[i, 0] = Planilha.celulaCabecalho(numero.ToString());
 
                     for (int j = 1; j < grade.ColumnsCount; j++)
                     {
@@ -559,28 +559,28 @@ namespace Estacao
                     var row = commodities.Rows[i];
                     decimal valor0 = row["valor0"].ToString().Equals("") ? 0 : (decimal)row["valor0"];
 
-                    // aa here is assigned but not read further in this loop.
-                    decimal aa = (1 - (row[5].ToString().Equals("") ? 0 : (decimal)row[5])) / 100;
+                    // variacao here is assigned but not read further in this loop.
+                    decimal variacao = (1 - (row[5].ToString().Equals("") ? 0 : (decimal)row[5])) / 100;
                     
-                    grade[t2 + i, 1] = new Cell(row[0].ToString());
-                    grade[t2 + i, 1].View = tituloView;
-                    grade[t2 + i, 2] = new Cell(row[1].ToString());
-                    grade[t2 + i, 2].View = celulaView;
+                    grade[linhaVariacoes + i, 1] = new Cell(row[0].ToString());
+                    grade[linhaVariacoes + i, 1].View = tituloView;
+                    grade[linhaVariacoes + i, 2] = new Cell(row[1].ToString());
+                    grade[linhaVariacoes + i, 2].View = celulaView;
                     
                     decimal hora = row[2].ToString().Equals("") ? 0 : (decimal)row[2];
                     decimal hoje = row[3].ToString().Equals("") ? 0 : (decimal)row[3];
                     if (hora > 0)
                     {
-                        grade[t2 + i, 3] = new Cell("");
-                        grade[t2 + i, 4] = new Cell("");
+                        grade[linhaVariacoes + i, 3] = new Cell("");
+                        grade[linhaVariacoes + i, 4] = new Cell("");
                     }
-                    grade[t2 + i, 3].View = GraficoView;
+                    grade[linhaVariacoes + i, 3].View = GraficoView;
 
-                    decimal nada = row[2].ToString().Equals("") ? 0 : (decimal)row[2];
+                    decimal valorHora = row[2].ToString().Equals("") ? 0 : (decimal)row[2];
                     // Grid column 3 of the variations section shows the raw source column 2 value,
                     // not a percentage; this overwrites the empty cell placed above.
-                    grade[t2 + i, 3] = new Cell(nada.ToString("#,##0.00##"));
-                    grade[t2 + i, 3].View = GraficoView;
+                    grade[linhaVariacoes + i, 3] = new Cell(valorHora.ToString("#,##0.00##"));
+                    grade[linhaVariacoes + i, 3].View = GraficoView;
                     
                     // Source columns 3 to 9 are turned into percentages in grid columns 4 to 10,
                     // using the same valor0*100/valor - 100 formula as the price section.
@@ -595,21 +595,21 @@ namespace Estacao
 
                             // A zero or negative source value leaves the cell empty with the
                             // celulaIntroView set earlier.
-                            grade[t2 + i, k + 1] = new Cell( valorCalculado.ToString("#0.00") + "%");
+                            grade[linhaVariacoes + i, k + 1] = new Cell( valorCalculado.ToString("#0.00") + "%");
                             if (valorCalculado > 0)
-                                grade[t2 + i, k + 1].View = modelo(1);
+                                grade[linhaVariacoes + i, k + 1].View = modelo(1);
                             else
                             {
                                 if (valorCalculado < 0)
-                                    grade[t2 + i, k + 1].View = modelo(-1);
+                                    grade[linhaVariacoes + i, k + 1].View = modelo(-1);
                                 else
                                 {
-                                    grade[t2 + i, k + 1].View = modelo(0);
+                                    grade[linhaVariacoes + i, k + 1].View = modelo(0);
                                 }
                             }
                         }
                     }
-                    grade[t2 + i, 11].View = tituloView;
+                    grade[linhaVariacoes + i, 11].View = tituloView;
                 }
             }
         }
@@ -719,21 +719,21 @@ namespace Estacao
             // The comparison relies on Color.ToString() output for named colours, which is how the
             // values were stored from the grid below; a non-named colour matches none of the
             // branches and leaves anima1 without colours.
-            if (linha4.Equals("Color [Red]"))
+            if (corColuna4.Equals("Color [Red]"))
             {
                 anima1.BackColor = Color.Red;
                 anima1.ForeColor = Color.White;
             }
             else
             {
-                if (linha4.Equals("Color [Green]"))
+                if (corColuna4.Equals("Color [Green]"))
                 {
                     anima1.BackColor = Color.Green;
                     anima1.ForeColor = Color.White;
                 }
                 else
                 {
-                    if (linha4.Equals("Color [Blue]"))
+                    if (corColuna4.Equals("Color [Blue]"))
                     {
                         anima1.BackColor = Color.Blue;
                         anima1.ForeColor = Color.White;
@@ -743,26 +743,26 @@ namespace Estacao
 
             // "nada" marks that no row has been highlighted yet, so nothing is restored on the
             // first call after a rebuild.
-            if (linha4 != "nada")
+            if (corColuna4 != "nada")
             {
                 grade[ultLinha, 4].View = anima1;
             }
 
-            if (linha5.Equals("Color [Red]"))
+            if (corColuna5.Equals("Color [Red]"))
             {
                 anima2.BackColor = Color.Red;
                 anima2.ForeColor = Color.White;
             }
             else
             {
-                if (linha5.Equals("Color [Green]"))
+                if (corColuna5.Equals("Color [Green]"))
                 {
                     anima2.BackColor = Color.Green;
                     anima2.ForeColor = Color.White;
                 }
                 else
                 {
-                    if (linha5.Equals("Color [Blue]"))
+                    if (corColuna5.Equals("Color [Blue]"))
                     {
                         anima2.BackColor = Color.Blue;
                         anima2.ForeColor = Color.White;
@@ -770,26 +770,26 @@ namespace Estacao
                 }
             }
 
-            if (linha5 != "nada")
+            if (corColuna5 != "nada")
             {
                 grade[ultLinha, 5].View = anima2;
             }
 
-            if (linha6.Equals("Color [Red]"))
+            if (corColuna6.Equals("Color [Red]"))
             {
                 anima3.BackColor = Color.Red;
                 anima3.ForeColor = Color.White;
             }
             else
             {
-                if (linha6.Equals("Color [Green]"))
+                if (corColuna6.Equals("Color [Green]"))
                 {
                     anima3.BackColor = Color.Green;
                     anima3.ForeColor = Color.White;
                 }
                 else
                 {
-                    if (linha6.Equals("Color [Blue]"))
+                    if (corColuna6.Equals("Color [Blue]"))
                     {
                         anima3.BackColor = Color.Blue;
                         anima3.ForeColor = Color.White;
@@ -797,26 +797,26 @@ namespace Estacao
                 }
             }
 
-            if (linha6 != "nada")
+            if (corColuna6 != "nada")
             {
                 grade[ultLinha, 6].View = anima3;
             }
 
-            if (linha7.Equals("Color [Red]"))
+            if (corColuna7.Equals("Color [Red]"))
             {
                 anima4.BackColor = Color.Red;
                 anima4.ForeColor = Color.White;
             }
             else
             {
-                if (linha7.Equals("Color [Green]"))
+                if (corColuna7.Equals("Color [Green]"))
                 {
                     anima4.BackColor = Color.Green;
                     anima4.ForeColor = Color.White;
                 }
                 else
                 {
-                    if (linha7.Equals("Color [Blue]"))
+                    if (corColuna7.Equals("Color [Blue]"))
                     {
                         anima4.BackColor = Color.Blue;
                         anima4.ForeColor = Color.White;
@@ -824,26 +824,26 @@ namespace Estacao
                 }
             }
 
-            if (linha7 != "nada")
+            if (corColuna7 != "nada")
             {
                 grade[ultLinha, 7].View = anima4;
             }
 
-            if (linha8.Equals("Color [Red]"))
+            if (corColuna8.Equals("Color [Red]"))
             {
                 anima5.BackColor = Color.Red;
                 anima5.ForeColor = Color.White;
             }
             else
             {
-                if (linha8.Equals("Color [Green]"))
+                if (corColuna8.Equals("Color [Green]"))
                 {
                     anima5.BackColor = Color.Green;
                     anima5.ForeColor = Color.White;
                 }
                 else
                 {
-                    if (linha8.Equals("Color [Blue]"))
+                    if (corColuna8.Equals("Color [Blue]"))
                     {
                         anima5.BackColor = Color.Blue;
                         anima5.ForeColor = Color.White;
@@ -851,26 +851,26 @@ namespace Estacao
                 }
             }
 
-            if (linha8 != "nada")
+            if (corColuna8 != "nada")
             {
                 grade[ultLinha, 8].View = anima5;
             }
 
-            if (linha9.Equals("Color [Red]"))
+            if (corColuna9.Equals("Color [Red]"))
             {
                 anima6.BackColor = Color.Red;
                 anima6.ForeColor = Color.White;
             }
             else
             {
-                if (linha9.Equals("Color [Green]"))
+                if (corColuna9.Equals("Color [Green]"))
                 {
                     anima6.BackColor = Color.Green;
                     anima6.ForeColor = Color.White;
                 }
                 else
                 {
-                    if (linha9.Equals("Color [Blue]"))
+                    if (corColuna9.Equals("Color [Blue]"))
                     {
                         anima6.BackColor = Color.Blue;
                         anima6.ForeColor = Color.White;
@@ -878,26 +878,26 @@ namespace Estacao
                 }
             }
 
-            if (linha9 != "nada")
+            if (corColuna9 != "nada")
             {
                 grade[ultLinha, 9].View = anima6;
             }
 
-            if (linha10.Equals("Color [Red]"))
+            if (corColuna10.Equals("Color [Red]"))
             {
                 anima7.BackColor = Color.Red;
                 anima7.ForeColor = Color.White;
             }
             else
             {
-                if (linha10.Equals("Color [Green]"))
+                if (corColuna10.Equals("Color [Green]"))
                 {
                     anima7.BackColor = Color.Green;
                     anima7.ForeColor = Color.White;
                 }
                 else
                 {
-                    if (linha10.Equals("Color [Blue]"))
+                    if (corColuna10.Equals("Color [Blue]"))
                     {
                         anima7.BackColor = Color.Blue;
                         anima7.ForeColor = Color.White;
@@ -905,7 +905,7 @@ namespace Estacao
                 }
             }
 
-            if (linha10 != "nada")
+            if (corColuna10 != "nada")
             {
                 grade[ultLinha, 10].View = anima7;
             }
@@ -914,13 +914,13 @@ namespace Estacao
 
             // These must be read before the gold view replaces them below, or the next call would
             // restore gold instead of the original colour.
-            linha4 = grade[linha, 4].View.BackColor.ToString();
-            linha5 = grade[linha, 5].View.BackColor.ToString();
-            linha6 = grade[linha, 6].View.BackColor.ToString();
-            linha7 = grade[linha, 7].View.BackColor.ToString();
-            linha8 = grade[linha, 8].View.BackColor.ToString();
-            linha9 = grade[linha, 9].View.BackColor.ToString();
-            linha10 = grade[linha, 10].View.BackColor.ToString();
+            corColuna4 = grade[linha, 4].View.BackColor.ToString();
+            corColuna5 = grade[linha, 5].View.BackColor.ToString();
+            corColuna6 = grade[linha, 6].View.BackColor.ToString();
+            corColuna7 = grade[linha, 7].View.BackColor.ToString();
+            corColuna8 = grade[linha, 8].View.BackColor.ToString();
+            corColuna9 = grade[linha, 9].View.BackColor.ToString();
+            corColuna10 = grade[linha, 10].View.BackColor.ToString();
 
             grade[linha, 3].View = fundoAnimacao;
             grade[linha, 4].View = fundoAnimacao;
@@ -968,30 +968,29 @@ namespace Estacao
         {
             var miolo = new BorderLine(Color.FromArgb(149, 174, 201), 0.5f);
             RectangleBorder borderCell2 = new RectangleBorder(miolo, miolo, miolo, miolo);
-            SourceGrid.Cells.Views.Cell pp = new SourceGrid.Cells.Views.Cell();
             
-            SourceGrid.Cells.Views.Cell ppp = new SourceGrid.Cells.Views.Cell();
-            ppp.Border = borderCell2;
-            ppp.TextAlignment = alinhamento;
-            ppp.Font = new System.Drawing.Font("Verdana", 8F, FontStyle.Bold);
-            ppp.Border = borderCell2;
+            SourceGrid.Cells.Views.Cell cel = new SourceGrid.Cells.Views.Cell();
+            cel.Border = borderCell2;
+            cel.TextAlignment = alinhamento;
+            cel.Font = new System.Drawing.Font("Verdana", 8F, FontStyle.Bold);
+            cel.Border = borderCell2;
 
             switch (tipo)
             {
                 case -1:
-                    ppp.BackColor = Color.Red;
-                    ppp.ForeColor = Color.White;
+                    cel.BackColor = Color.Red;
+                    cel.ForeColor = Color.White;
                     break;
                 case 0:
-                    ppp.BackColor = Color.Yellow;
-                    ppp.ForeColor = Color.Black;
+                    cel.BackColor = Color.Yellow;
+                    cel.ForeColor = Color.Black;
                     break;
                 default:
-                    ppp.BackColor = Color.Blue;
-                    ppp.ForeColor = Color.White;
+                    cel.BackColor = Color.Blue;
+                    cel.ForeColor = Color.White;
                     break;
             }
-            return ppp;
+            return cel;
         }
         private void frmAgroresumo_Activated(object sender, EventArgs e)
         {
@@ -1014,7 +1013,6 @@ namespace Estacao
 
         private void menuEstado_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            ContextMenuStrip foobar = (ContextMenuStrip)sender;
             ToolStripItem item = e.ClickedItem;
             // Selecting a state only changes the button text; the grid is loaded when the button
             // text is clicked.
@@ -1051,13 +1049,13 @@ namespace Estacao
                 // The grid was rebuilt, so the highlight state is reset to the first data row and
                 // no saved colours.
                 ultLin = 3;
-                linha4 = "nada";
-                linha5 = "nada";
-                linha6 = "nada";
-                linha7 = "nada";
-                linha8 = "nada";
-                linha9 = "nada";
-                linha10 = "nada";
+                corColuna4 = "nada";
+                corColuna5 = "nada";
+                corColuna6 = "nada";
+                corColuna7 = "nada";
+                corColuna8 = "nada";
+                corColuna9 = "nada";
+                corColuna10 = "nada";
 
                 if (!animacao.Enabled)
                 {

@@ -41,7 +41,7 @@ namespace Estacao
         
 
         /*Métodos de inicialização*/
-        #region REALM
+        #region Métodos de inicialização
         public frmFechamentoCbot()
         {
             InitializeComponent();
@@ -313,9 +313,9 @@ namespace Estacao
         {
             string alfabeto = "ABCDEFGHIJKLMN";
             DataTable dt = new DataTable();
-            Futuros fet = new Futuros();
-            fet.setId(commodity);
-            dt = fet.listar().Tables[0];
+            Futuros futuros = new Futuros();
+            futuros.setId(commodity);
+            dt = futuros.listar().Tables[0];
             if (dt.Rows.Count > 0)
             {
                 // Parse throws if column 1 of the first row is not a date. That aborts the fill,
@@ -427,14 +427,14 @@ namespace Estacao
             }            
             // With no records the grid keeps just the header row.
             if (dt.Rows.Count == 0) return;
-            int lin2 = 1;
-            int lins = 0;
+            int primeiraLinha = 1;
+            int registro = 0;
             
 
             //***CÉLULAS***
-            for (; lins < dt.Rows.Count; lins++)
+            for (; registro < dt.Rows.Count; registro++)
             {
-                DataRow dr = dt.Rows[lins];                
+                DataRow dr = dt.Rows[registro];                
                 // These direct casts throw on DBNull or on a non-decimal column. The exception
                 // ends the fill and lands in atualizar's catch.
                 Decimal valorAnterior = (Decimal)dr["valorAnterior"];
@@ -442,30 +442,30 @@ namespace Estacao
                 Decimal variacao = (Decimal)dr["variacao"];
 
                 // Grid row = record index + 1, because row 0 is the header.
-                grade[lin2 + lins, 1] = new SourceGrid.Cells.Cell(dr["contrato"].ToString());
-                grade[lin2 + lins, 1].View = subTitle;
+                grade[primeiraLinha + registro, 1] = new SourceGrid.Cells.Cell(dr["contrato"].ToString());
+                grade[primeiraLinha + registro, 1].View = subTitle;
                 // Positions 1-4 rely on the service's column order: 1 and 3 are shown as text,
                 // while 2 and 4 must be decimals.
-                grade[lin2 + lins, 2] = new SourceGrid.Cells.Cell(dr[1].ToString());
+                grade[primeiraLinha + registro, 2] = new SourceGrid.Cells.Cell(dr[1].ToString());
                 // Colour follows the sign of variacao: negative is red, positive is green and zero
                 // is blue. The same rule is repeated for every priced column of the row.
-                grade[lin2 + lins, 2].View = variacao < 0 ? mdlView(-1): variacao > 0 ? mdlView(1): mdlView(0);
-                grade[lin2 + lins, 3] = new SourceGrid.Cells.Cell(((decimal)dr[2]).ToString(formatoMoeda));
-                grade[lin2 + lins, 3].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
-                grade[lin2 + lins, 4] = new SourceGrid.Cells.Cell(dr[3].ToString());
-                grade[lin2 + lins, 4].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
-                grade[lin2 + lins, 5] = new SourceGrid.Cells.Cell(((decimal)dr[4]).ToString(formatoMoeda));
-                grade[lin2 + lins, 5].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
+                grade[primeiraLinha + registro, 2].View = variacao < 0 ? mdlView(-1): variacao > 0 ? mdlView(1): mdlView(0);
+                grade[primeiraLinha + registro, 3] = new SourceGrid.Cells.Cell(((decimal)dr[2]).ToString(formatoMoeda));
+                grade[primeiraLinha + registro, 3].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
+                grade[primeiraLinha + registro, 4] = new SourceGrid.Cells.Cell(dr[3].ToString());
+                grade[primeiraLinha + registro, 4].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
+                grade[primeiraLinha + registro, 5] = new SourceGrid.Cells.Cell(((decimal)dr[4]).ToString(formatoMoeda));
+                grade[primeiraLinha + registro, 5].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
                 // The difference uses the same currency format as the prices, so it takes the R$
                 // or US$ prefix chosen in setCommodity.
                 string dif = ((decimal)dr["diferenca"]).ToString(formatoMoeda);
-                grade[lin2 + lins, 7] = new SourceGrid.Cells.Cell(dif);
-                grade[lin2 + lins, 7].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
+                grade[primeiraLinha + registro, 7] = new SourceGrid.Cells.Cell(dif);
+                grade[primeiraLinha + registro, 7].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
 
                 // Formatted in the current culture. For example, -1.234 gives "-1.23%", or
                 // "-1,23%" under pt-BR.
-                grade[lin2 + lins, 6] = new SourceGrid.Cells.Cell(variacao.ToString("#0.00")+"%");                    
-                grade[lin2 + lins, 6].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
+                grade[primeiraLinha + registro, 6] = new SourceGrid.Cells.Cell(variacao.ToString("#0.00")+"%");                    
+                grade[primeiraLinha + registro, 6].View = variacao < 0 ? mdlView(-1) : variacao > 0 ? mdlView(1) : mdlView(0);
             }
         }
 
