@@ -58,13 +58,13 @@ namespace Estacao
             try
             {
                 Commodity3 ws = new Commodity3();
-                cliCommodity com = new cliCommodity();
-                com.nome = "Dólar (Comercial)";
-                com.uf = "";
-                cliPeriodo per = new cliPeriodo();
-                per.dataInicial = DateTime.Today.AddDays(-30);
-                per.dataFinal = DateTime.Now;
-                DataTable dt = ws.getCotacoes(com, per).Tables[0];
+                cliCommodity commodity = new cliCommodity();
+                commodity.nome = "Dólar (Comercial)";
+                commodity.uf = "";
+                cliPeriodo periodo = new cliPeriodo();
+                periodo.dataInicial = DateTime.Today.AddDays(-30);
+                periodo.dataFinal = DateTime.Now;
+                DataTable dt = ws.getCotacoes(commodity, periodo).Tables[0];
                 ws.Dispose();
                 DataRow ultima = dt.Rows[dt.Rows.Count - 1];
                 fatores[2][1] = Convert.ToDouble(ultima["valor"]);

@@ -65,8 +65,8 @@ namespace Estacao
 
         private static string arquivo()
         {
-            string dir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\trava.xml";
-            return dir.Substring(6, dir.Length - 6);
+            string caminho = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\trava.xml";
+            return caminho.Substring(6, caminho.Length - 6);
         }
 
         private static DataTable lerTravas()
@@ -85,10 +85,10 @@ namespace Estacao
 
         private static decimal cotacaoHoje(Commodity3 ws, string nome, string uf)
         {
-            cliCommodity com = new cliCommodity();
-            com.nome = nome;
-            com.uf = uf;
-            return ws.getCotacaoHoje(com);
+            cliCommodity commodity = new cliCommodity();
+            commodity.nome = nome;
+            commodity.uf = uf;
+            return ws.getCotacaoHoje(commodity);
         }
 
         /// <summary>
