@@ -313,8 +313,6 @@ namespace Estacao
                         | SourceGrid.GridSpecialKeys.Control)
                         | SourceGrid.GridSpecialKeys.Shift)));
 
-            Color corFundo = config.Default.planilhaCelulaCorFundo;
-
             SourceGrid.Cells.Views.Cell viewCellTitulo = new SourceGrid.Cells.Views.Cell();
             viewCellTitulo.Border = DevAge.Drawing.RectangleBorder.NoBorder;
             viewCellTitulo.BackColor = Color.Gray;
@@ -610,7 +608,6 @@ namespace Estacao
 
             // The R$ symbol is used only for Real. Both Dolar and Ambos show US$ in the tooltips.
             String simb = (moeda == TipoMoeda.Real) ? "R$ " : "US$ ";
-            int precisao = (moeda == TipoMoeda.Real) ? 1 : 2;
 
             dotnetCHARTING.WinForms.SeriesCollection s = new dotnetCHARTING.WinForms.SeriesCollection();
 
@@ -709,7 +706,6 @@ namespace Estacao
         /// </summary>
         public static DevAge.Drawing.RectangleBorder celulaBorda()
         {
-            DevAge.Drawing.BorderLine border2 = new DevAge.Drawing.BorderLine(Color.FromArgb(93, 130, 167), 0.5f);
             DevAge.Drawing.BorderLine border = new DevAge.Drawing.BorderLine(Color.FromArgb(149, 174, 201), 0.5f);
             DevAge.Drawing.RectangleBorder rectBorder = new DevAge.Drawing.RectangleBorder(border, border, border, border);
 

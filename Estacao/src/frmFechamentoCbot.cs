@@ -311,7 +311,6 @@ namespace Estacao
         /*MÉTODOS ESPECIAIS*/
         private void dsrGrade()
         {
-            string alfabeto = "ABCDEFGHIJKLMN";
             DataTable dt = new DataTable();
             Futuros futuros = new Futuros();
             futuros.setId(commodity);

@@ -12,8 +12,6 @@ namespace Estacao
         {
             frmHomePage filho = new frmHomePage();
 
-            bool achou = false;
-
             Cursor = Cursors.WaitCursor;
 
             foreach (Form f in MdiChildren)
@@ -21,7 +19,6 @@ namespace Estacao
                 if (f is frmHomePage)
                 {
                     filho = (frmHomePage)f;
-                    achou = true;
                     break;
                 }
             }
