@@ -465,7 +465,7 @@ namespace Estacao
                     grade[firstRow + i, 1].View = tituloView;
                     grade[firstRow + i, 2] = new Cell(row[1].ToString());
                     grade[firstRow + i, 2].View = celulaView;
-                    variacao -= (decimal)0.01;
+                    variacao -= 0.01m;
                     
                     decimal hora = row[2].ToString().Equals("") ? 0 : (decimal)row[2];
                     decimal hoje = row[3].ToString().Equals("") ? 0 : (decimal)row[3];
