@@ -40,7 +40,6 @@ namespace Estacao
         private Thread leitor1;
         
 
-        /*Métodos de inicialização*/
         #region Métodos de inicialização
         public frmFechamentoCbot()
         {
