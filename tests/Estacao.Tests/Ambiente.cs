@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -15,6 +16,7 @@ namespace Estacao.Tests
     {
         public const int Porta = 8080;
         static Process servidor;
+        static bool configPadrao;
         static readonly object trava = new object();
 
         public static string Raiz
@@ -32,6 +34,14 @@ namespace Estacao.Tests
             lock (trava)
             {
                 Environment.CurrentDirectory = "/";
+                // The user settings outlive the test host, and a host that died in a test that saved them leaves them
+                // changed: each run begins with the defaults, so no window of an earlier workspace opens at the start.
+                if (!configPadrao)
+                {
+                    foreach (SettingsProperty p in config.Default.Properties) config.Default[p.Name] = new SettingsPropertyValue(p).PropertyValue;
+                    config.Default.Save();
+                    configPadrao = true;
+                }
                 const string linha = "127.0.0.1 www.agroportal.example ws.agroportal.example";
                 if (!File.ReadAllText("/etc/hosts").Contains("www.agroportal.example"))
                     File.AppendAllText("/etc/hosts", Environment.NewLine + linha + Environment.NewLine);
